@@ -1,0 +1,152 @@
+using ServiceStack;
+using ServiceStack.DataAnnotations;
+using System;
+
+namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
+{
+    [ApiResponse(Description="Read OK", StatusCode = 200)]
+    [ApiResponse(Description="Not authenticated", StatusCode = 401)]
+    [ApiResponse(Description="Not authorised", StatusCode = 403)]
+    public partial class BM_WorkOrderOutputDetailsQuery : QueryDb<BM_WorkOrderOutputDetails>, IReturn<QueryResponse<BM_WorkOrderOutputDetails>>
+    {
+        /// <summary>
+        /// Sets empty arrays for every Between and In list. RowHash is also set to an empty byte
+        /// array, while the other scalar filters stay null.
+        /// </summary>
+        public BM_WorkOrderOutputDetailsQuery ()
+        {
+            this.RecIDBetween = new string[]{};
+            this.RecIDIn = new string[]{};
+            this.Parent_RecIDBetween = new string[]{};
+            this.Parent_RecIDIn = new string[]{};
+            this.IN_SOH_LinkIDBetween = new string[]{};
+            this.IN_SOH_LinkIDIn = new string[]{};
+            // Cost, SpecialPrice and Quantity use plain decimal arrays, even though their
+            // single-value filters are nullable.
+            this.CostBetween = new decimal[]{};
+            this.CostIn = new decimal[]{};
+            this.SpecialPriceBetween = new decimal[]{};
+            this.SpecialPriceIn = new decimal[]{};
+            this.QuantityBetween = new decimal[]{};
+            this.QuantityIn = new decimal[]{};
+            this.SerialNoBetween = new string[]{};
+            this.SerialNoIn = new string[]{};
+            // ExpiryDate is a nullable column, so its range and In lists take DateTime? elements.
+            this.ExpiryDateBetween = new DateTime?[]{};
+            this.ExpiryDateIn = new DateTime?[]{};
+            this.BinLocationBetween = new string[]{};
+            this.BinLocationIn = new string[]{};
+            this.LastSavedDateTimeBetween = new DateTime[]{};
+            this.LastSavedDateTimeIn = new DateTime[]{};
+            this.RowHash = new byte[]{};
+            this.ItemNoBetween = new int[]{};
+            this.ItemNoIn = new int[]{};
+        }
+        /// <summary>
+        /// Filters set on the same request are combined, so RecID and Parent_RecID can narrow
+        /// results together.
+        /// </summary>
+        public virtual string RecID { get; set; }
+        public virtual string RecIDStartsWith { get; set; }
+        public virtual string RecIDEndsWith { get; set; }
+        public virtual string RecIDContains { get; set; }
+        public virtual string RecIDLike { get; set; }
+        public virtual string[] RecIDBetween { get; set; }
+        public virtual string[] RecIDIn { get; set; }
+        public virtual string Parent_RecID { get; set; }
+        public virtual string Parent_RecIDStartsWith { get; set; }
+        public virtual string Parent_RecIDEndsWith { get; set; }
+        public virtual string Parent_RecIDContains { get; set; }
+        public virtual string Parent_RecIDLike { get; set; }
+        /// <summary>
+        /// Between takes two bounds, for example {"A", "F"}. It compares the key values as text,
+        /// not as numbers.
+        /// </summary>
+        public virtual string[] Parent_RecIDBetween { get; set; }
+        public virtual string[] Parent_RecIDIn { get; set; }
+        public virtual string IN_SOH_LinkID { get; set; }
+        public virtual string IN_SOH_LinkIDStartsWith { get; set; }
+        public virtual string IN_SOH_LinkIDEndsWith { get; set; }
+        public virtual string IN_SOH_LinkIDContains { get; set; }
+        public virtual string IN_SOH_LinkIDLike { get; set; }
+        public virtual string[] IN_SOH_LinkIDBetween { get; set; }
+        public virtual string[] IN_SOH_LinkIDIn { get; set; }
+        /// <summary>
+        /// Leaving a decimal filter null applies no condition. Setting Cost = 0 matches only
+        /// zero-cost lines.
+        /// </summary>
+        public virtual decimal? Cost { get; set; }
+        public virtual decimal? CostGreaterThanOrEqualTo { get; set; }
+        public virtual decimal? CostGreaterThan { get; set; }
+        public virtual decimal? CostLessThan { get; set; }
+        public virtual decimal? CostLessThanOrEqualTo { get; set; }
+        public virtual decimal? CostNotEqualTo { get; set; }
+        public virtual decimal[] CostBetween { get; set; }
+        public virtual decimal[] CostIn { get; set; }
+        public virtual decimal? SpecialPrice { get; set; }
+        public virtual decimal? SpecialPriceGreaterThanOrEqualTo { get; set; }
+        public virtual decimal? SpecialPriceGreaterThan { get; set; }
+        public virtual decimal? SpecialPriceLessThan { get; set; }
+        public virtual decimal? SpecialPriceLessThanOrEqualTo { get; set; }
+        public virtual decimal? SpecialPriceNotEqualTo { get; set; }
+        public virtual decimal[] SpecialPriceBetween { get; set; }
+        public virtual decimal[] SpecialPriceIn { get; set; }
+        public virtual decimal? Quantity { get; set; }
+        public virtual decimal? QuantityGreaterThanOrEqualTo { get; set; }
+        public virtual decimal? QuantityGreaterThan { get; set; }
+        public virtual decimal? QuantityLessThan { get; set; }
+        public virtual decimal? QuantityLessThanOrEqualTo { get; set; }
+        public virtual decimal? QuantityNotEqualTo { get; set; }
+        /// <summary>
+        /// A range such as {1, 5} covers quantities from 1 to 5.
+        /// </summary>
+        public virtual decimal[] QuantityBetween { get; set; }
+        public virtual decimal[] QuantityIn { get; set; }
+        public virtual string SerialNo { get; set; }
+        public virtual string SerialNoStartsWith { get; set; }
+        public virtual string SerialNoEndsWith { get; set; }
+        public virtual string SerialNoContains { get; set; }
+        public virtual string SerialNoLike { get; set; }
+        public virtual string[] SerialNoBetween { get; set; }
+        public virtual string[] SerialNoIn { get; set; }
+        public virtual DateTime? ExpiryDate { get; set; }
+        public virtual DateTime? ExpiryDateGreaterThanOrEqualTo { get; set; }
+        public virtual DateTime? ExpiryDateGreaterThan { get; set; }
+        public virtual DateTime? ExpiryDateLessThan { get; set; }
+        public virtual DateTime? ExpiryDateLessThanOrEqualTo { get; set; }
+        public virtual DateTime? ExpiryDateNotEqualTo { get; set; }
+        public virtual DateTime?[] ExpiryDateBetween { get; set; }
+        public virtual DateTime?[] ExpiryDateIn { get; set; }
+        public virtual string BinLocation { get; set; }
+        public virtual string BinLocationStartsWith { get; set; }
+        public virtual string BinLocationEndsWith { get; set; }
+        public virtual string BinLocationContains { get; set; }
+        public virtual string BinLocationLike { get; set; }
+        public virtual string[] BinLocationBetween { get; set; }
+        public virtual string[] BinLocationIn { get; set; }
+        public virtual DateTime? LastSavedDateTime { get; set; }
+        public virtual DateTime? LastSavedDateTimeGreaterThanOrEqualTo { get; set; }
+        public virtual DateTime? LastSavedDateTimeGreaterThan { get; set; }
+        public virtual DateTime? LastSavedDateTimeLessThan { get; set; }
+        public virtual DateTime? LastSavedDateTimeLessThanOrEqualTo { get; set; }
+        public virtual DateTime? LastSavedDateTimeNotEqualTo { get; set; }
+        public virtual DateTime[] LastSavedDateTimeBetween { get; set; }
+        public virtual DateTime[] LastSavedDateTimeIn { get; set; }
+        /// <summary>
+        /// RowHash has no operator properties, so only an exact match on the whole byte array is
+        /// available.
+        /// </summary>
+        public virtual byte[] RowHash { get; set; }
+        public virtual int? ItemNo { get; set; }
+        public virtual int? ItemNoGreaterThanOrEqualTo { get; set; }
+        public virtual int? ItemNoGreaterThan { get; set; }
+        public virtual int? ItemNoLessThan { get; set; }
+        public virtual int? ItemNoLessThanOrEqualTo { get; set; }
+        public virtual int? ItemNoNotEqualTo { get; set; }
+        /// <summary>
+        /// ItemNo Between {1, 3} selects the first three item numbers.
+        /// </summary>
+        public virtual int[] ItemNoBetween { get; set; }
+        public virtual int[] ItemNoIn { get; set; }
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+using ServiceStack;
+using ServiceStack.DataAnnotations;
+using FenveRen.Brarerix.BrarerixServiceModel.Tables;
+
+namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
+{
+    /// <summary>
+    /// GL Transaction Code 2
+    /// </summary>
+    [ApiResponse(Description="Read OK", StatusCode = 200)]
+    [ApiResponse(Description="Not authenticated", StatusCode = 401)]
+    [ApiResponse(Description="Not authorised", StatusCode = 403)]
+    public class GL_TransactionCode2Query 
+        : QueryDb<GL_TransactionCode2>,
+          IReturn<QueryResponse<GL_TransactionCode2>>
+    {
+        /// <summary>
+        /// Every array filter starts as an empty array rather than null, so code that reads these
+        /// properties can take Length or enumerate without a null check. A caller that sets one
+        /// back to null undoes this.
+        /// </summary>
+        public GL_TransactionCode2Query()
+        {
+            // Between filters follow the AutoQuery naming convention and take a lower and an upper
+            // bound, so a useful value has two elements, e.g. { "A", "M" }.
+            RecIDBetween = new string[0];
+            // In filters match any listed value. An empty array lists no values.
+            RecIDIn = new string[0];
+            NameBetween = new string[0];
+            NameIn = new string[0];
+            CreatedDateTimeBetween = new DateTime[0];
+            CreatedDateTimeIn = new DateTime[0];
+            HR_Staff_CreatedByBetween = new string[0];
+            HR_Staff_CreatedByIn = new string[0];
+            LastSavedDateTimeBetween = new DateTime[0];
+            LastSavedDateTimeIn = new DateTime[0];
+            HR_Staff_LastSavedByBetween = new string[0];
+            HR_Staff_LastSavedByIn = new string[0];
+            ItemNoBetween = new int[0];
+            ItemNoIn = new int[0];
+            // RowHash has no Between or In variants, only this exact match. It is created empty,
+            // the same as the entity.
+            RowHash = new byte[0];
+        }
+        public virtual string RecID { get; set; }
+        /// <summary>
+        /// StartsWith, EndsWith, Contains and Like are AutoQuery conventions that turn into SQL
+        /// text-pattern conditions on the RecID column.
+        /// </summary>
+        public virtual string RecIDStartsWith { get; set; }
+        public virtual string RecIDEndsWith { get; set; }
+        public virtual string RecIDContains { get; set; }
+        /// <summary>
+        /// The Like value is passed as a pattern, so the caller supplies the wildcards, e.g. "GL%".
+        /// </summary>
+        public virtual string RecIDLike { get; set; }
+        public virtual string[] RecIDBetween { get; set; }
+        public virtual string[] RecIDIn { get; set; }
+        public virtual string Name { get; set; }
+        public virtual string NameStartsWith { get; set; }
+        public virtual string NameEndsWith { get; set; }
+        public virtual string NameContains { get; set; }
+        public virtual string NameLike { get; set; }
+        public virtual string[] NameBetween { get; set; }
+        public virtual string[] NameIn { get; set; }
+        public virtual DateTime? CreatedDateTime { get; set; }
+        /// <summary>
+        /// The nullable comparison properties leave CreatedDateTime unfiltered while they are null.
+        /// Each one that is set adds a condition, so two set values form a range.
+        /// </summary>
+        public virtual DateTime? CreatedDateTimeGreaterThanOrEqualTo { get; set; }
+        public virtual DateTime? CreatedDateTimeGreaterThan { get; set; }
+        public virtual DateTime? CreatedDateTimeLessThan { get; set; }
+        public virtual DateTime? CreatedDateTimeLessThanOrEqualTo { get; set; }
+        public virtual DateTime? CreatedDateTimeNotEqualTo { get; set; }
+        public virtual DateTime[] CreatedDateTimeBetween { get; set; }
+        public virtual DateTime[] CreatedDateTimeIn { get; set; }
+        /// <summary>
+        /// Filters on the staff key that HR_Staff_CreatedBy holds, not on any staff details.
+        /// </summary>
+        public virtual string HR_Staff_CreatedBy { get; set; }
+        public virtual string HR_Staff_CreatedByStartsWith { get; set; }
+        public virtual string HR_Staff_CreatedByEndsWith { get; set; }
+        public virtual string HR_Staff_CreatedByContains { get; set; }
+        public virtual string HR_Staff_CreatedByLike { get; set; }
+        public virtual string[] HR_Staff_CreatedByBetween { get; set; }
+        public virtual string[] HR_Staff_CreatedByIn { get; set; }
+        public virtual DateTime? LastSavedDateTime { get; set; }
+        public virtual DateTime? LastSavedDateTimeGreaterThanOrEqualTo { get; set; }
+        public virtual DateTime? LastSavedDateTimeGreaterThan { get; set; }
+        public virtual DateTime? LastSavedDateTimeLessThan { get; set; }
+        public virtual DateTime? LastSavedDateTimeLessThanOrEqualTo { get; set; }
+        public virtual DateTime? LastSavedDateTimeNotEqualTo { get; set; }
+        public virtual DateTime[] LastSavedDateTimeBetween { get; set; }
+        public virtual DateTime[] LastSavedDateTimeIn { get; set; }
+        public virtual string HR_Staff_LastSavedBy { get; set; }
+        public virtual string HR_Staff_LastSavedByStartsWith { get; set; }
+        public virtual string HR_Staff_LastSavedByEndsWith { get; set; }
+        public virtual string HR_Staff_LastSavedByContains { get; set; }
+        public virtual string HR_Staff_LastSavedByLike { get; set; }
+        public virtual string[] HR_Staff_LastSavedByBetween { get; set; }
+        public virtual string[] HR_Staff_LastSavedByIn { get; set; }
+        /// <summary>
+        /// Nullable so that 0 can still be searched for. A plain int would always send 0.
+        /// </summary>
+        public virtual int? ItemNo { get; set; }
+        public virtual int? ItemNoGreaterThanOrEqualTo { get; set; }
+        public virtual int? ItemNoGreaterThan { get; set; }
+        public virtual int? ItemNoLessThan { get; set; }
+        public virtual int? ItemNoLessThanOrEqualTo { get; set; }
+        public virtual int? ItemNoNotEqualTo { get; set; }
+        public virtual int[] ItemNoBetween { get; set; }
+        public virtual int[] ItemNoIn { get; set; }
+        public virtual byte[] RowHash { get; set; }
+    }
+}

@@ -1,0 +1,239 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using ServiceStack;
+using ServiceStack.DataAnnotations;
+
+namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
+{
+    /// <summary>
+    /// Request DTO for AutoQuery over v_JB_Materials; every non-null filter property becomes one
+    /// condition on the matching column, and the conditions are combined.
+    /// </summary>
+    [ApiResponse(Description = "Read OK", StatusCode = 200)]
+    [ApiResponse(Description = "Not authenticated", StatusCode = 401)]
+    [ApiResponse(Description = "Not authorised", StatusCode = 403)]
+	
+	public class v_JB_MaterialsQuery : QueryDb<v_JB_Materials>, IReturn<QueryResponse<v_JB_Materials>>
+	{
+        /// <summary>
+        /// Between and In arrays start empty rather than null, so callers can add values without a
+        /// null check; an empty array applies no filter.
+        /// </summary>
+        public v_JB_MaterialsQuery()
+        {
+			this.SourceTypeBetween = new string[]{};
+			this.SourceTypeIn = new string[]{};
+			this.BatchNoBetween = new string[]{};
+			this.BatchNoIn = new string[]{};
+			this.JobCostStageBetween = new string[]{};
+			this.JobCostStageIn = new string[]{};
+			this.ItemBetween = new string[]{};
+			this.ItemIn = new string[]{};
+			this.DescriptionBetween = new string[]{};
+			this.DescriptionIn = new string[]{};
+			// Arrays of non-nullable DateTime cannot carry a null bound or a null list entry,
+			// unlike the decimal? arrays for Qty.
+			this.TranDateBetween = new DateTime[]{};
+			this.TranDateIn = new DateTime[]{};
+			// Qty is nullable on the row, so its range and list arrays use decimal? while
+			// TotalCost and TotalCharge below use plain decimal.
+			this.QtyBetween = new decimal?[]{};
+			this.QtyIn = new decimal?[]{};
+			// These decimal arrays cannot hold null entries, so a null TotalCost or TotalCharge
+			// value can never be listed as an In value.
+			this.TotalCostBetween = new decimal[]{};
+			this.TotalCostIn = new decimal[]{};
+			this.TotalChargeBetween = new decimal[]{};
+			this.TotalChargeIn = new decimal[]{};
+			this.RemarkBetween = new string[]{};
+			this.RemarkIn = new string[]{};
+			this.JobNoBetween = new string[]{};
+			this.JobNoIn = new string[]{};
+        }
+
+		public virtual string SourceType { get; set; }
+
+		public virtual string SourceTypeStartsWith { get; set; }
+
+		public virtual string SourceTypeEndsWith { get; set; }
+
+		public virtual string SourceTypeContains { get; set; }
+
+		/// <summary>
+		/// Like takes the caller's own wildcard pattern, while StartsWith, EndsWith and Contains
+		/// add the wildcard for you.
+		/// </summary>
+		public virtual string SourceTypeLike { get; set; }
+
+		/// <summary>
+		/// A Between array is expected to hold exactly two values, lower then upper, both
+		/// inclusive; for example {"A", "C"} matches "A", "B" and "C".
+		/// </summary>
+		public virtual string[] SourceTypeBetween { get; set; }
+
+		/// <summary>
+		/// In matches any value in the list; repeated entries change nothing.
+		/// </summary>
+		public virtual string[] SourceTypeIn { get; set; }
+
+		public virtual string BatchNo { get; set; }
+
+		public virtual string BatchNoStartsWith { get; set; }
+
+		public virtual string BatchNoEndsWith { get; set; }
+
+		public virtual string BatchNoContains { get; set; }
+
+		public virtual string BatchNoLike { get; set; }
+
+		public virtual string[] BatchNoBetween { get; set; }
+
+		public virtual string[] BatchNoIn { get; set; }
+
+		public virtual string JobCostStage { get; set; }
+
+		public virtual string JobCostStageStartsWith { get; set; }
+
+		public virtual string JobCostStageEndsWith { get; set; }
+
+		public virtual string JobCostStageContains { get; set; }
+
+		public virtual string JobCostStageLike { get; set; }
+
+		public virtual string[] JobCostStageBetween { get; set; }
+
+		public virtual string[] JobCostStageIn { get; set; }
+
+		public virtual string Item { get; set; }
+
+		public virtual string ItemStartsWith { get; set; }
+
+		public virtual string ItemEndsWith { get; set; }
+
+		public virtual string ItemContains { get; set; }
+
+		public virtual string ItemLike { get; set; }
+
+		public virtual string[] ItemBetween { get; set; }
+
+		public virtual string[] ItemIn { get; set; }
+
+		public virtual string Description { get; set; }
+
+		public virtual string DescriptionStartsWith { get; set; }
+
+		public virtual string DescriptionEndsWith { get; set; }
+
+		public virtual string DescriptionContains { get; set; }
+
+		public virtual string DescriptionLike { get; set; }
+
+		public virtual string[] DescriptionBetween { get; set; }
+
+		public virtual string[] DescriptionIn { get; set; }
+
+		/// <summary>
+		/// Leaving TranDate null means no exact-date filter; set the comparison properties below
+		/// for ranges.
+		/// </summary>
+		public virtual DateTime? TranDate { get; set; }
+
+		public virtual DateTime? TranDateGreaterThanOrEqualTo { get; set; }
+
+		public virtual DateTime? TranDateGreaterThan { get; set; }
+
+		public virtual DateTime? TranDateLessThan { get; set; }
+
+		public virtual DateTime? TranDateLessThanOrEqualTo { get; set; }
+
+		/// <summary>
+		/// NotEqualTo leaves out a single value only; combine it with the range properties to
+		/// narrow further.
+		/// </summary>
+		public virtual DateTime? TranDateNotEqualTo { get; set; }
+
+		public virtual DateTime[] TranDateBetween { get; set; }
+
+		public virtual DateTime[] TranDateIn { get; set; }
+
+		public virtual decimal? Qty { get; set; }
+
+		public virtual decimal? QtyGreaterThanOrEqualTo { get; set; }
+
+		public virtual decimal? QtyGreaterThan { get; set; }
+
+		public virtual decimal? QtyLessThan { get; set; }
+
+		public virtual decimal? QtyLessThanOrEqualTo { get; set; }
+
+		public virtual decimal? QtyNotEqualTo { get; set; }
+
+		public virtual decimal?[] QtyBetween { get; set; }
+
+		public virtual decimal?[] QtyIn { get; set; }
+
+		public virtual decimal? TotalCost { get; set; }
+
+		public virtual decimal? TotalCostGreaterThanOrEqualTo { get; set; }
+
+		public virtual decimal? TotalCostGreaterThan { get; set; }
+
+		public virtual decimal? TotalCostLessThan { get; set; }
+
+		public virtual decimal? TotalCostLessThanOrEqualTo { get; set; }
+
+		public virtual decimal? TotalCostNotEqualTo { get; set; }
+
+		public virtual decimal[] TotalCostBetween { get; set; }
+
+		public virtual decimal[] TotalCostIn { get; set; }
+
+		public virtual decimal? TotalCharge { get; set; }
+
+		public virtual decimal? TotalChargeGreaterThanOrEqualTo { get; set; }
+
+		public virtual decimal? TotalChargeGreaterThan { get; set; }
+
+		public virtual decimal? TotalChargeLessThan { get; set; }
+
+		public virtual decimal? TotalChargeLessThanOrEqualTo { get; set; }
+
+		public virtual decimal? TotalChargeNotEqualTo { get; set; }
+
+		public virtual decimal[] TotalChargeBetween { get; set; }
+
+		public virtual decimal[] TotalChargeIn { get; set; }
+
+		public virtual string Remark { get; set; }
+
+		public virtual string RemarkStartsWith { get; set; }
+
+		public virtual string RemarkEndsWith { get; set; }
+
+		public virtual string RemarkContains { get; set; }
+
+		public virtual string RemarkLike { get; set; }
+
+		public virtual string[] RemarkBetween { get; set; }
+
+		public virtual string[] RemarkIn { get; set; }
+
+		public virtual string JobNo { get; set; }
+
+		public virtual string JobNoStartsWith { get; set; }
+
+		public virtual string JobNoEndsWith { get; set; }
+
+		public virtual string JobNoContains { get; set; }
+
+		public virtual string JobNoLike { get; set; }
+
+		public virtual string[] JobNoBetween { get; set; }
+
+		public virtual string[] JobNoIn { get; set; }
+
+	}
+
+}

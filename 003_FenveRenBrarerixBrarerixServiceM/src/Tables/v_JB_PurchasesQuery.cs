@@ -1,0 +1,161 @@
+using System;
+using ServiceStack;
+using ServiceStack.DataAnnotations;
+using FenveRen.Brarerix;
+
+
+namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
+{
+/// <summary>
+/// Request type for querying v_JB_Purchases rows through ServiceStack AutoQuery. Each public
+/// property whose name is a field of v_JB_Purchases plus a known suffix becomes a filter, so
+/// renaming a property silently drops that filter.
+/// </summary>
+[ApiResponse(Description="Read OK", StatusCode=200)]
+[ApiResponse(Description="Not authenticated", StatusCode=401)]
+[ApiResponse(Description="Not authorised", StatusCode=403)]
+public class v_JB_PurchasesQuery : QueryDb<v_JB_Purchases>, IReturn<QueryResponse<v_JB_Purchases>>
+{
+    /// <summary>
+    /// Every Between and In array starts empty rather than null, so a client that omits them still
+    /// deserialises to a usable request. An empty array is treated as no filter, not as a match on
+    /// nothing.
+    /// </summary>
+    public v_JB_PurchasesQuery()
+    {
+        this.SourceTypeBetween = new string[]{};
+        this.SourceTypeIn = new string[]{};
+        this.BatchNoBetween = new string[]{};
+        this.BatchNoIn = new string[]{};
+        this.JobCostStageBetween = new string[]{};
+        this.JobCostStageIn = new string[]{};
+        this.ItemBetween = new string[]{};
+        this.ItemIn = new string[]{};
+        this.DescriptionBetween = new string[]{};
+        this.DescriptionIn = new string[]{};
+        // TranDate filters take non-nullable DateTime arrays while the single-value TranDate
+        // filters are nullable, so a list can never carry a null date.
+        this.TranDateBetween = new DateTime[]{};
+        this.TranDateIn = new DateTime[]{};
+        // Qty arrays use decimal? while TotalCost and TotalCharge arrays use plain decimal; keep
+        // each array type matched to its own field when editing.
+        this.QtyBetween = new decimal?[]{};
+        this.QtyIn = new decimal?[]{};
+        this.TotalCostBetween = new decimal[]{};
+        this.TotalCostIn = new decimal[]{};
+        this.TotalChargeBetween = new decimal[]{};
+        this.TotalChargeIn = new decimal[]{};
+        this.RemarkBetween = new string[]{};
+        this.RemarkIn = new string[]{};
+        this.JobNoBetween = new string[]{};
+        this.JobNoIn = new string[]{};
+    }
+
+    /// <summary>
+    /// Setting the bare field name filters by equality. Filters set on several properties are
+    /// combined, so a row must satisfy all of them.
+    /// </summary>
+    public virtual string SourceType { get; set; }
+    public virtual string SourceTypeStartsWith { get; set; }
+    public virtual string SourceTypeEndsWith { get; set; }
+    public virtual string SourceTypeContains { get; set; }
+    /// <summary>
+    /// Like takes a SQL LIKE pattern supplied by the client, whereas StartsWith, EndsWith and
+    /// Contains take plain text.
+    /// </summary>
+    public virtual string SourceTypeLike { get; set; }
+    /// <summary>
+    /// Between expects exactly two values, lower then upper, both inclusive. For example, ["A100",
+    /// "A199"] matches "A100", "A150" and "A199". For strings the comparison is the database's text
+    /// ordering, not numeric order.
+    /// </summary>
+    public virtual string[] SourceTypeBetween { get; set; }
+    /// <summary>
+    /// In matches any value in the list. For example, ["PO", "GRN"] matches rows whose SourceType
+    /// is either one.
+    /// </summary>
+    public virtual string[] SourceTypeIn { get; set; }
+    public virtual string BatchNo { get; set; }
+    public virtual string BatchNoStartsWith { get; set; }
+    public virtual string BatchNoEndsWith { get; set; }
+    public virtual string BatchNoContains { get; set; }
+    public virtual string BatchNoLike { get; set; }
+    public virtual string[] BatchNoBetween { get; set; }
+    public virtual string[] BatchNoIn { get; set; }
+    public virtual string JobCostStage { get; set; }
+    public virtual string JobCostStageStartsWith { get; set; }
+    public virtual string JobCostStageEndsWith { get; set; }
+    public virtual string JobCostStageContains { get; set; }
+    public virtual string JobCostStageLike { get; set; }
+    public virtual string[] JobCostStageBetween { get; set; }
+    public virtual string[] JobCostStageIn { get; set; }
+    public virtual string Item { get; set; }
+    public virtual string ItemStartsWith { get; set; }
+    public virtual string ItemEndsWith { get; set; }
+    public virtual string ItemContains { get; set; }
+    public virtual string ItemLike { get; set; }
+    public virtual string[] ItemBetween { get; set; }
+    public virtual string[] ItemIn { get; set; }
+    public virtual string Description { get; set; }
+    public virtual string DescriptionStartsWith { get; set; }
+    public virtual string DescriptionEndsWith { get; set; }
+    public virtual string DescriptionContains { get; set; }
+    public virtual string DescriptionLike { get; set; }
+    public virtual string[] DescriptionBetween { get; set; }
+    public virtual string[] DescriptionIn { get; set; }
+    /// <summary>
+    /// Comparison filters exist only for date and numeric fields; text fields get pattern filters
+    /// instead.
+    /// </summary>
+    public virtual DateTime? TranDate { get; set; }
+    public virtual DateTime? TranDateGreaterThanOrEqualTo { get; set; }
+    public virtual DateTime? TranDateGreaterThan { get; set; }
+    public virtual DateTime? TranDateLessThan { get; set; }
+    public virtual DateTime? TranDateLessThanOrEqualTo { get; set; }
+    /// <summary>
+    /// NotEqualTo excludes one value. Rows whose field is null may also drop out under SQL null
+    /// comparison rules.
+    /// </summary>
+    public virtual DateTime? TranDateNotEqualTo { get; set; }
+    public virtual DateTime[] TranDateBetween { get; set; }
+    public virtual DateTime[] TranDateIn { get; set; }
+    public virtual decimal? Qty { get; set; }
+    public virtual decimal? QtyGreaterThanOrEqualTo { get; set; }
+    public virtual decimal? QtyGreaterThan { get; set; }
+    public virtual decimal? QtyLessThan { get; set; }
+    public virtual decimal? QtyLessThanOrEqualTo { get; set; }
+    public virtual decimal? QtyNotEqualTo { get; set; }
+    public virtual decimal?[] QtyBetween { get; set; }
+    public virtual decimal?[] QtyIn { get; set; }
+    public virtual decimal? TotalCost { get; set; }
+    public virtual decimal? TotalCostGreaterThanOrEqualTo { get; set; }
+    public virtual decimal? TotalCostGreaterThan { get; set; }
+    public virtual decimal? TotalCostLessThan { get; set; }
+    public virtual decimal? TotalCostLessThanOrEqualTo { get; set; }
+    public virtual decimal? TotalCostNotEqualTo { get; set; }
+    public virtual decimal[] TotalCostBetween { get; set; }
+    public virtual decimal[] TotalCostIn { get; set; }
+    public virtual decimal? TotalCharge { get; set; }
+    public virtual decimal? TotalChargeGreaterThanOrEqualTo { get; set; }
+    public virtual decimal? TotalChargeGreaterThan { get; set; }
+    public virtual decimal? TotalChargeLessThan { get; set; }
+    public virtual decimal? TotalChargeLessThanOrEqualTo { get; set; }
+    public virtual decimal? TotalChargeNotEqualTo { get; set; }
+    public virtual decimal[] TotalChargeBetween { get; set; }
+    public virtual decimal[] TotalChargeIn { get; set; }
+    public virtual string Remark { get; set; }
+    public virtual string RemarkStartsWith { get; set; }
+    public virtual string RemarkEndsWith { get; set; }
+    public virtual string RemarkContains { get; set; }
+    public virtual string RemarkLike { get; set; }
+    public virtual string[] RemarkBetween { get; set; }
+    public virtual string[] RemarkIn { get; set; }
+    public virtual string JobNo { get; set; }
+    public virtual string JobNoStartsWith { get; set; }
+    public virtual string JobNoEndsWith { get; set; }
+    public virtual string JobNoContains { get; set; }
+    public virtual string JobNoLike { get; set; }
+    public virtual string[] JobNoBetween { get; set; }
+    public virtual string[] JobNoIn { get; set; }
+}
+}
