@@ -17,7 +17,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel
 	[ApiResponse(Description = "Not authorised", StatusCode = 403)]
 	[ApiResponse(Description = "No inventory items found", StatusCode = 404)]
 	[ApiResponse(Description = "Read OK", StatusCode = 200)]
-	public partial class InventoryGETManyRequest : InventoryFilterCriteria, IReturn<List<Inventory.Inventory>>
+	public partial class InventoryGETManyRequest : InventoryFilterCriteria, IReturn<List<InventoryItem>>
 	{
 	}
 	                    
@@ -26,7 +26,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel
 	[ApiResponse(Description = "Not authorised", StatusCode = 403)]
 	[ApiResponse(Description = "No inventory with the InventoryID provided was found", StatusCode = 404)]
 	[ApiResponse(Description = "Read OK", StatusCode = 200)]
-	public partial class InventoryGETRequest {
+	public partial class InventoryGETRequest : IReturn<InventoryItem> {
 	   /// <summary>
 	   /// This value is bound from the single path segment. An unknown value is documented to
 	   /// return 404.
@@ -53,12 +53,12 @@ namespace FenveRen.Brarerix.BrarerixServiceModel
 	[ApiResponse(Description = "Not authorised", StatusCode = 403)]
 	[ApiResponse(Description = "No inventory with the InventoryID provided was found", StatusCode = 404)]
 	[ApiResponse(Description = "Updated OK", StatusCode = 200)]
-	public partial class InventoryPATCHRequest : Inventory.Inventory, IReturn<Inventory.Inventory>
+	public partial class InventoryPATCHRequest : InventoryItem, IReturn<InventoryItem>
 	{
 	   /// <summary>
 	   /// The route template binds the {InventoryID} path segment to this property by name, so
 	   /// renaming it breaks the binding without any compile error. This class also inherits every
-	   /// Inventory.Inventory field, so the same type describes both the item key and the partial
+	   /// InventoryItem field, so the same type describes both the item key and the partial
 	   /// update body.
 	   /// </summary>
 	   public virtual string InventoryID { get; set; }
@@ -68,7 +68,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel
 	[ApiResponse(Description = "Not authenticated", StatusCode = 401)]
 	[ApiResponse(Description = "Created OK", StatusCode = 201)]
 	[ApiResponse(Description = "Not authorised", StatusCode = 403)]
-	public partial class InventoryPOSTRequest : Inventory.Inventory, IReturn<Inventory.Inventory>
+	public partial class InventoryPOSTRequest : InventoryItem, IReturn<InventoryItem>
 	{
 	}
 	                    
@@ -245,6 +245,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel
 	   public virtual string InventoryID { get; set; }
 	}
 	                    
+#if false // InventoryComponentGETRequest is compiled from InventoryOperations.cs (same class)
 	[Route("/Inventory/{InventoryID}/Components/{ComponentID}","GET")]
 	[ApiResponse(Description = "Not authenticated", StatusCode = 401)]
 	[ApiResponse(Description = "Not authorised", StatusCode = 403)]
@@ -261,6 +262,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel
 	   /// </summary>
 	   public virtual string ComponentID { get; set; }
 	}
+#endif
 	                    
 	[Route("/Inventory/{InventoryID}/Components","GET")]
 	[ApiResponse(Description = "Not authenticated", StatusCode = 401)]

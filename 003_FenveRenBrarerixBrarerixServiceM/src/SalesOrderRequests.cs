@@ -46,6 +46,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel
 		public virtual string SettingID { get; set; }
     }
 
+#if false // SalesOrderPOSTRequest is compiled from SalesOrderRequest.cs (same class)
 	/// <summary>
 	/// Inherits SalesOrder so the whole order arrives in the body; no InvoiceID path segment exists
 	/// before creation.
@@ -54,6 +55,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel
 	public class SalesOrderPOSTRequest : SalesOrder, IReturn<SalesOrder>
 	{
 	}
+#endif
 
 	[Route("/SalesOrders/{InvoiceID}", "GET"), ApiResponse(Description = "Read OK", StatusCode = 200), ApiResponse(Description = "Not authenticated", StatusCode = 401), ApiResponse(Description = "Not authorised", StatusCode = 403), ApiResponse(Description = "No Sales Order with the InvoiceID provided was found", StatusCode = 404)]
 	public class SalesOrderGETRequest : IReturn<SalesOrder>

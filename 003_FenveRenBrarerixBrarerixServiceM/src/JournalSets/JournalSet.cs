@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using FenveRen.Brarerix.BrarerixServiceModel.Staff;
-using FenveRen.Brarerix.BrarerixServiceModel.GeneralLedger.Configuration;
+using static FenveRen.Brarerix.BrarerixServiceModel.GeneralLedger.Configuration;
 using FenveRen.Brarerix.BrarerixServiceModel.Notes;
 using FenveRen.Brarerix.BrarerixServiceModel.Documents;
 

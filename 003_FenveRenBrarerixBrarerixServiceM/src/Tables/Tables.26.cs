@@ -4,6 +4,7 @@ using ServiceStack.DataAnnotations;
 
 namespace FenveRen.Brarerix.BrarerixServiceModel.Tables {
 
+#if false // V_INV_Assembly is compiled from v_GL_Ledger.2.cs (the fuller copy)
 /// <summary>
 /// Row shape returned by the assembly query. Property names are matched to the view's column names,
 /// so renaming one changes which column it maps to.
@@ -25,6 +26,7 @@ public class V_INV_Assembly
     /// </summary>
     [Required]public virtual string INAssemblyLineID { get; set; }
 }
+#endif
 
 /// <summary>
 /// These attributes only describe status codes for generated API metadata. They do not enforce

@@ -1,0 +1,34 @@
+// Namespaces that service-model files import without taking any type from them. One internal
+// placeholder per namespace lets those using lines resolve.
+namespace FenveRen.Brarerix.BrarerixServiceModel.Attributes { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Operations { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Enums { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.DataAnnotations { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.DB { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Interface.Tables { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Constants { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.LovTypes { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Names { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Areas { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Currencies.Rates { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Setup { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.PaymentMethods { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Rest { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Ops { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Accounts { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.Ledger { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServiceModel.MiscTables { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixServices.Core { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixDataServices { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.BrarerixDataModel { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.AppInterfaces { internal static class NamespacePlaceholder { } }
+namespace FenveRen.Brarerix.Common { internal static class NamespacePlaceholder { } }
+namespace CrossMessageQueue.Interfaces { internal static class NamespacePlaceholder { } }
+namespace AllForms { internal static class NamespacePlaceholder { } }
+namespace System.Web.Services { internal static class NamespacePlaceholder { } }
+namespace DrateVex.Ops { internal static class NamespacePlaceholder { } }
+namespace DrateVex.Common { internal static class NamespacePlaceholder { } }
+namespace DrateVex.Model { internal static class NamespacePlaceholder { } }
+namespace DrateVex { internal static class NamespacePlaceholder { } }
+namespace DrateVex.ModelAdapter { internal static class NamespacePlaceholder { } }
+namespace RenbeRo { internal static class NamespacePlaceholder { } }
