@@ -768,6 +768,8 @@ namespace FenveRen.Brarerix.TelvaRex
               this._LineTotalIncTax = Decimal.Multiply(LineTotalIncTax, Compare);
               this._FXCost = FXCost;
               this._FXLineTotalExTax = Decimal.Multiply(FXLineTotalExTax, Compare);
+              // Mended: the tax was left at the full order's value while the totals were scaled.
+              this._TaxAmount = Decimal.Multiply(this._TaxAmount, Compare);
             }
             else
               this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref TaxChangedInCollection1, ref TaxChangedInCollection2, ref TaxChangedInCollection3, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
@@ -1171,7 +1173,8 @@ namespace FenveRen.Brarerix.TelvaRex
           decimal FXCost = 0M;
           decimal FXLineTotalExTax = 0M;
           decimal LineTotalIncTax = 0M;
-          this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, (FenveRen.Brarerix.BrarerixApplication.BrarerixTaxSystemRates.TaxRate) null, ref this._TaxAmount, this._FXDecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref FXCost, ref FXLineTotalExTax, ref LineTotalIncTax, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
+          // Mended: this edit passed no tax rate, which zeroed the line's tax; it passes the line's rate as the others do.
+          this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this._FXDecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref FXCost, ref FXLineTotalExTax, ref LineTotalIncTax, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
           this.NotifyPropertyChanged("FXLineTotalExTax");
         }
         else

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
@@ -833,7 +834,9 @@ namespace FenveRen.Brarerix.TelvaRex
                     {
                         if (DTO.OrderLineID != null)
                         {
-                            Line = GetItem("OrderLineID", DTO.OrderLineID);
+                            // Mended: GetItem("OrderLineID") never matched, as a line holds its order line id
+                            // in PurchaseOrderLine.RecID.
+                            Line = this.FirstOrDefault(l => l.PurchaseOrderLine.RecID != null && l.PurchaseOrderLine.RecID.Trim() == DTO.OrderLineID.Trim());
                             if (Line == null) throw new Exception($"Line with LineID of {DTO.LineID} was not found. Line with OrderLineID '{DTO.OrderLineID}' was not found.");
                         }
                         else
@@ -844,7 +847,8 @@ namespace FenveRen.Brarerix.TelvaRex
                 }
                 else if (DTO.OrderLineID != null)
                 {
-                    Line = GetItem("OrderLineID", DTO.OrderLineID);
+                    // Mended as above.
+                    Line = this.FirstOrDefault(l => l.PurchaseOrderLine.RecID != null && l.PurchaseOrderLine.RecID.Trim() == DTO.OrderLineID.Trim());
                     if (Line == null) throw new Exception($"Line with OrderLineID '{DTO.OrderLineID}' was not found.");
                 }
                 else if (DTO.ItemNo.HasValue)

@@ -255,8 +255,10 @@ public class LineDetailCollection : BrarerixCollection<LineDetail>, IBrarerixDTO
             if (LineDetailEntity == null)
             {
                 LineDetailEntity = Manager.CollectionItemFactory.CreateCollectionItem<LineDetail>();
-                LineDetailEntity.DTO_Deserialise(DTOLineDetail);
+                // Mended: the detail was deserialised before it was added, so a bin given by its
+                // description reached LineDetails.Line while the detail had no collection yet.
                 this.Add(LineDetailEntity);
+                LineDetailEntity.DTO_Deserialise(DTOLineDetail);
             }
             else
             {

@@ -95,7 +95,7 @@ namespace FenveRen.Brarerix.TelvaRex
 		public decimal FreightTaxAmount
 		{
 			get { return _FreightTaxAmount; }
-			internal set { _FreightTaxAmount = value; NotifyPropertyChanged("FreightTaxAmount "); }
+			internal set { _FreightTaxAmount = value; NotifyPropertyChanged("FreightTaxAmount"); /* Mended: the name carried a trailing space. */ }
 		}
 
 		public decimal Duty
@@ -107,7 +107,7 @@ namespace FenveRen.Brarerix.TelvaRex
 		public decimal DutyTaxAmount
 		{
 			get { return _DutyTaxAmount; }
-			internal set { _DutyTaxAmount = value; NotifyPropertyChanged("DutyTaxAmount "); }
+			internal set { _DutyTaxAmount = value; NotifyPropertyChanged("DutyTaxAmount"); /* Mended: the name carried a trailing space. */ }
 		}
 
 		public decimal Insurance
@@ -119,7 +119,7 @@ namespace FenveRen.Brarerix.TelvaRex
 		public decimal InsuranceTaxAmount
 		{
 			get { return _InsuranceTaxAmount; }
-			internal set { _InsuranceTaxAmount = value; NotifyPropertyChanged("InsuranceTaxAmount "); }
+			internal set { _InsuranceTaxAmount = value; NotifyPropertyChanged("InsuranceTaxAmount"); /* Mended: the name carried a trailing space. */ }
 		}
 
 		public Workflow.Status Status

@@ -517,6 +517,10 @@ namespace FenveRen.Brarerix.TelvaRex
 				
 					//Prep Journalset for saving by copying all original lines and reversing the debit and credit
 					ReversingJournalSet.Copy();
+					// Mended: the copy kept the reversed note's source and date, so the reversing
+					// journal was filed under the reversed note.
+					ReversingJournalSet.SourceID = this.RecID;
+					ReversingJournalSet.PostedDate = _SlipDate;
 				
 					ReversingJournalSet.Description = string.Format("Receive Inventory {0} (Reversal of {1})", _GRNNo, _Reversal.ReversedGRN.GRNNo);
 				

@@ -351,6 +351,13 @@ namespace FenveRen.Brarerix.TelvaRex
                     string lsSQLCommand;
                     System.Data.SqlClient.SqlParameter oParm = null;
 
+                    // Mended: only the RE_Main row was deleted, leaving the lines, their details and
+                    // the orders used behind; they are deleted with it now.
+                    Lines.RemoveAll();
+                    Lines.Save();
+                    PurchaseOrders.RemoveAll();
+                    PurchaseOrders.Save();
+
                     // The delete only matches when LastSavedDateTime is unchanged since this
                     // record was read. Any other count of affected rows, including zero when
                     // another user saved first, throws a concurrency conflict.

@@ -332,14 +332,14 @@ namespace FenveRen.Brarerix.TelvaRex
 
         public virtual void OnReverseStart()
         {
-            var handler = ReverseStartEvent;
+            var handler = ReverseStart;
             if (handler != null)
                 handler(this, new EventArgs());
         }
 
         public virtual void OnReverseEnd()
         {
-            var handler = ReverseEndEvent;
+            var handler = ReverseEnd;
             if (handler != null)
                 handler(this, new EventArgs());
         }
@@ -483,11 +483,12 @@ namespace FenveRen.Brarerix.TelvaRex
                     dReader.Close();
                 }
 
-                // Cartage is recalculated from the stored ex-tax amounts after the header is
-                // loaded and before the lines are read.
-                ReCalculateCartage(CartageChangeSource.ExAmount, CartageType.Freight);
-                ReCalculateCartage(CartageChangeSource.ExAmount, CartageType.Duty);
-                ReCalculateCartage(CartageChangeSource.ExAmount, CartageType.Insurance);
+                // The inclusive cartage amounts are rebuilt from the stored ex-tax and tax amounts
+                // after the header is loaded and before the lines are read. Mended: this used the
+                // ex-tax amount as the change, which replaced the stored tax amounts by amount x rate.
+                ReCalculateCartage(CartageChangeSource.TaxAmount, CartageType.Freight);
+                ReCalculateCartage(CartageChangeSource.TaxAmount, CartageType.Duty);
+                ReCalculateCartage(CartageChangeSource.TaxAmount, CartageType.Insurance);
 
                 _Lines.Read();
                 CalculateLineTotals();

@@ -2,7 +2,7 @@ using Microsoft.VisualBasic;
 using System;
 using System.Data.OleDb;
 using System.Xml.Serialization;
-using BrarerixODBC;
+using FenveRen.Brarerix.BrarerixODBC;
 using FenveRen.Brarerix.BrarerixApplication;
 using FenveRen.Brarerix.BrarerixApplication.BusinessLogic;
 using FenveRen.Brarerix.BrarerixApplication.Entities;
@@ -17,14 +17,19 @@ namespace FenveRen.Brarerix.TelvaRex
     {
         #region IBrarerixDTOSerialisable Implementation
 
+        public event IBrarerixDTOSerialisable<BrarerixServiceModel.GoodsReceivedNotes.GoodsReceivedNote>.DTOSerialiseStartEventHandler DTOSerialiseStart;
+        public event IBrarerixDTOSerialisable<BrarerixServiceModel.GoodsReceivedNotes.GoodsReceivedNote>.DTOSerialiseEndEventHandler DTOSerialiseEnd;
+        public event IBrarerixDTODeserialisable<BrarerixServiceModel.GoodsReceivedNotes.GoodsReceivedNote>.DTODeserialiseStartEventHandler DTODeserialiseStart;
+        public event IBrarerixDTODeserialisable<BrarerixServiceModel.GoodsReceivedNotes.GoodsReceivedNote>.DTODeserialiseEndEventHandler DTODeserialiseEnd;
+
         public virtual void OnDTOSerialiseStart()
         {
-            DTOSerialiseStartEvent?.Invoke(this, new EventArgs());
+            DTOSerialiseStart?.Invoke(this, new EventArgs());
         }
 
         public virtual void OnDTOSerialiseEnd(ref BrarerixServiceModel.GoodsReceivedNotes.GoodsReceivedNote DTO)
         {
-            DTOSerialiseEndEvent?.Invoke(ref DTO);
+            DTOSerialiseEnd?.Invoke(ref DTO);
         }
 
         #endregion
@@ -33,12 +38,12 @@ namespace FenveRen.Brarerix.TelvaRex
 
         public virtual void OnDTODeserialiseStart(ref BrarerixServiceModel.GoodsReceivedNotes.GoodsReceivedNote DTO)
         {
-            DTODeserialiseStartEvent?.Invoke(this, new EventArgs(), ref DTO);
+            DTODeserialiseStart?.Invoke(this, new EventArgs(), ref DTO);
         }
 
         public virtual void OnDTODeserialiseEnd(ref BrarerixServiceModel.GoodsReceivedNotes.GoodsReceivedNote DTO)
         {
-            DTODeserialiseEndEvent?.Invoke(this, new EventArgs(), ref DTO);
+            DTODeserialiseEnd?.Invoke(this, new EventArgs(), ref DTO);
         }
         #endregion
 
@@ -153,7 +158,7 @@ namespace FenveRen.Brarerix.TelvaRex
                 string sCreditorID = "";
                 // A separate creditor entity is used here only to resolve the id passed to
                 // CreateNew. The record's own Creditor is set further down.
-                Creditor oCreditor = Manager.EntityFactory.CreateEntity<Creditor>();
+                BrarerixApplication.Entities.Creditor.Creditor oCreditor = Manager.EntityFactory.CreateEntity<BrarerixApplication.Entities.Creditor.Creditor>();
                 if (InventoryReceival.CreditorID != null && InventoryReceival.CreditorID.Trim().Length > 0)
                 {
                     try

@@ -62,8 +62,9 @@ namespace FenveRen.Brarerix.TelvaRex
             serialisedObj.Creditor.Name = this.Creditor.Name;
             serialisedObj.Creditor.MinimumPurchaseOrderValue = this.Creditor.MinimumPurchaseOrderValue;
             serialisedObj.Creditor.MinimumPurchaseOrderValueSpecified = true;
-            serialisedObj.Creditor.MinimumPurchaseOrderValue = this.Creditor.MaximumPurchaseOrderValue;
-            serialisedObj.Creditor.MinimumPurchaseOrderValueSpecified = true;
+            // Mended: the maximum was written into the minimum and the maximum was left out.
+            serialisedObj.Creditor.MaximumPurchaseOrderValue = this.Creditor.MaximumPurchaseOrderValue;
+            serialisedObj.Creditor.MaximumPurchaseOrderValueSpecified = true;
             serialisedObj.Creditor.EmailAddress = this.Creditor.EmailAddress;
             serialisedObj.Creditor.UsesFX = this.Creditor.UsesFX;
             serialisedObj.Creditor.UsesFXSpecified = true;
@@ -339,8 +340,9 @@ namespace FenveRen.Brarerix.TelvaRex
                     // The parent's ParentAccount is assigned by reference from the entity graph
                     // rather than being copied field by field.
                     serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.ParentAccount;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.ParentAccount.Sign;
+                    // Mended: the parent's Description and Sign were read from the parent's own parent.
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Sign;
                     // The category is copied field by field, including its group names and display
                     // orders, so receivers can group and order accounts the same way as the
                     // source.
@@ -403,8 +405,9 @@ namespace FenveRen.Brarerix.TelvaRex
                     serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.GLLedgerID;
                     serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.AccountNo;
                     serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.ParentAccount;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.ParentAccount.Sign;
+                    // Mended: the parent's Description and Sign were read from the parent's own parent.
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Sign;
                     serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.RecID;
                     serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Description;
                     serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Sign;
@@ -460,8 +463,9 @@ namespace FenveRen.Brarerix.TelvaRex
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.GLLedgerID;
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.AccountNo;
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.ParentAccount;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.ParentAccount.Sign;
+                    // Mended: the parent's Description and Sign were read from the parent's own parent.
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Sign;
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.RecID;
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Description;
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Sign;
@@ -516,8 +520,9 @@ namespace FenveRen.Brarerix.TelvaRex
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.GLLedgerID;
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.AccountNo;
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.ParentAccount;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.ParentAccount.Sign;
+                    // Mended: the parent's Description and Sign were read from the parent's own parent.
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Sign;
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.RecID;
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Description;
                     serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Sign;
@@ -572,8 +577,9 @@ namespace FenveRen.Brarerix.TelvaRex
                     serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.GLLedgerID;
                     serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.AccountNo;
                     serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.ParentAccount;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.ParentAccount.Sign;
+                    // Mended: the parent's Description and Sign were read from the parent's own parent.
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Sign;
                     serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.RecID;
                     serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Description;
                     serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Sign;
@@ -628,8 +634,9 @@ namespace FenveRen.Brarerix.TelvaRex
                     serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.GLLedgerID;
                     serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.AccountNo;
                     serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.ParentAccount;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.ParentAccount.Sign;
+                    // Mended: the parent's Description and Sign were read from the parent's own parent.
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Sign;
                     serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.RecID;
                     serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Description;
                     serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Sign;
@@ -684,8 +691,9 @@ namespace FenveRen.Brarerix.TelvaRex
                     serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.GLLedgerID;
                     serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.AccountNo;
                     serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.ParentAccount;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.ParentAccount.Sign;
+                    // Mended: the parent's Description and Sign were read from the parent's own parent.
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Sign;
                     serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.RecID;
                     serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Description;
                     serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Sign;

@@ -18,7 +18,7 @@ using ReceivalXML = FenveRen.Brarerix.TelvaRex.XML;
 
 namespace FenveRen.Brarerix.TelvaRex
 {
-    public partial class Receival : Maintenance, IBrarerixCustomFields, IBrarerixCustomFieldValues, IBrarerixWarehouseFiltering, IBrarerixDTOSerialisable<BrarerixServiceModel.GoodsReceivedNote>, IBrarerixDTODeserialisable<BrarerixServiceModel.GoodsReceivedNote>
+    public partial class Receival : Maintenance, IBrarerixCustomFields, IBrarerixCustomFieldValues, IBrarerixWarehouseFiltering, IBrarerixDTOSerialisable<FenveRen.Brarerix.BrarerixServiceModel.GoodsReceivedNotes.GoodsReceivedNote>, IBrarerixDTODeserialisable<FenveRen.Brarerix.BrarerixServiceModel.GoodsReceivedNotes.GoodsReceivedNote>
     {
         public enum Statuses : int
         {
@@ -30,13 +30,7 @@ namespace FenveRen.Brarerix.TelvaRex
             Activated = 0
         }
 
-        public delegate void ClosingEventHandler();
-        public delegate void ClosedEventHandler();
-        public delegate void UnClosingEventHandler();
-        public delegate void UnClosedEventHandler();
-        public delegate void FilterRemovedEventHandler();
-        public delegate void ReverseStartEventHandler(object sender, EventArgs e);
-        public delegate void ReverseEndEventHandler(object sender, EventArgs e);
+        // The event delegates are declared once, in Receival.cs; they stood here a second time.
 
         public enum CartageType
         {
@@ -547,9 +541,12 @@ namespace FenveRen.Brarerix.TelvaRex
                         }
                     }
                 }
+            }
 
-                // Convert purchase orders
-                if (InventoryReceival.PurchaseOrdersSpecified)
+            // Mended: this block sat inside "if (InventoryReceival.LinesSpecified)", so the orders
+            // of a document without lines were ignored.
+            // Convert purchase orders
+            if (InventoryReceival.PurchaseOrdersSpecified)
                 {
                     // Convert the purchase orders
                     foreach (ReceivalXML.PurchaseOrder InventoryReceivalPurchaseOrder in InventoryReceival.PurchaseOrders)
@@ -585,10 +582,11 @@ namespace FenveRen.Brarerix.TelvaRex
 
                         if (InventoryReceivalEntity == null)
                         {
-                            PurchaseOrders.Add(new PurchaseOrder());
-                            // The new order is fetched by Count. This assumes the collection
-                            // indexes from 1 and that Add appends to the end.
-                            InventoryReceivalEntity = PurchaseOrders[PurchaseOrders.Count];
+                            // Mended: a bare PurchaseOrder was added before its OrderID was set, so
+                            // the order's lines and charges were never pulled in; AddPO reads the order.
+                            string newPurchaseOrderKey = null;
+                            PurchaseOrders.AddPO(InventoryReceivalPurchaseOrder.OrderID, ref newPurchaseOrderKey);
+                            InventoryReceivalEntity = PurchaseOrders[newPurchaseOrderKey];
                         }
 
                         var purchaseOrder = InventoryReceivalEntity;
@@ -602,7 +600,6 @@ namespace FenveRen.Brarerix.TelvaRex
                             purchaseOrder.OrderedDate = InventoryReceivalPurchaseOrder.OrderedDate;
                     }
                 }
-            }
 
             // Query for any custom fields that need to be set
             if (InventoryReceival.CustomFieldsSpecified)
@@ -716,6 +713,9 @@ namespace FenveRen.Brarerix.TelvaRex
             // changed.
             NotifyPropertyChanged("InventoryTotalQuantity");
         }
+
+        private LogicalWarehouse _LogicalWarehouseResidingIn;
+        private string _WarehouseColumnName;
 
         public LogicalWarehouse LogicalWarehouseResidingIn
         {

@@ -72,7 +72,7 @@ namespace FenveRen.Brarerix.TelvaRex
         /// <summary>
         /// Event signature for when the receipt is about to be reversed
         /// </summary>
-        public delegate void ReverseStartEventHandler(ref bool Cancel);
+        public delegate void ReverseStartEventHandler(object sender, EventArgs e);
 
         /// <summary>
         /// Occurs when the receipt is about to be reversed
@@ -83,7 +83,7 @@ namespace FenveRen.Brarerix.TelvaRex
         /// <summary>
         /// Event signature for when the receipt has been reversed
         /// </summary>
-        public delegate void ReverseEndEventHandler();
+        public delegate void ReverseEndEventHandler(object sender, EventArgs e);
 
 
         /// <summary>
@@ -350,6 +350,9 @@ namespace FenveRen.Brarerix.TelvaRex
         #endregion Collections
 
         private SystemSettings _SystemSettings;
+
+        // Re-entrancy flag of ReCalculateCartage.
+        private bool b;
 
         private DateTime _LastSavedDateTime;
 
