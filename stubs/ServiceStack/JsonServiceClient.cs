@@ -147,7 +147,7 @@ namespace ServiceStack
                     message.Content = new StringContent(JsonSerializer.Serialize(request, request.GetType(), JsonOptions), Encoding.UTF8, "application/json");
 
                 using (var cts = new CancellationTokenSource(Timeout ?? System.Threading.Timeout.InfiniteTimeSpan))
-                using (var response = Http.Send(message, cts.Token))
+                using (var response = SendRequest(message, cts.Token))
                 {
                     string text;
                     using (var reader = new StreamReader(response.Content.ReadAsStream(cts.Token)))
@@ -164,6 +164,22 @@ namespace ServiceStack
 
                     throw WebServiceException.From((int)response.StatusCode, response.ReasonPhrase, text);
                 }
+            }
+        }
+
+        /// <summary>
+        /// A connection that cannot be made surfaces as a WebException holding the SocketException,
+        /// as the web request the real client is built on reports it.
+        /// </summary>
+        private HttpResponseMessage SendRequest(HttpRequestMessage message, CancellationToken token)
+        {
+            try
+            {
+                return Http.Send(message, token);
+            }
+            catch (HttpRequestException e) when (e.InnerException is System.Net.Sockets.SocketException)
+            {
+                throw new WebException(e.Message, e.InnerException, WebExceptionStatus.ConnectFailure, null);
             }
         }
 

@@ -106,8 +106,8 @@ namespace DrateVex.DbAdapter
                 if (_transaction != null)
                 {
                     log.DebugFormat("Unresolved transaction. Committing it.");
+                    // Mended: CommitTransaction already disposes and clears the transaction.
                     CommitTransaction();
-                    _transaction.Dispose();
                     _transaction = null;
 
                 }

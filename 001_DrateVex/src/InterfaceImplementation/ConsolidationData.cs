@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using DrateVex.Common.Interfaces.Plugin;
 
 using System.Linq;
-using DrateVex.Interfaces.Data;
 using DrateVex.Interfaces.Model.IO;
 using DrateVex.Model;
 using DrateVex.ModelAdapter;
-using DrateVex.Plugin;
 using DrateVex.Utility;
 using log4net;
 
@@ -188,7 +186,9 @@ namespace DrateVex.InterfaceImplementation
                 foreach (var o in orders)
                 {
                     var m = new ConsolidationModelAdaptor();
-                    m.UpdateSalesOrderConsolidationBins(o, String.Join(";", bins));
+                    // Mended: each bin is sent on its own, as the order's bin list holds single bins.
+                    foreach (var b in bins)
+                        m.UpdateSalesOrderConsolidationBins(o, b);
                 }
             }
             catch (Exception)

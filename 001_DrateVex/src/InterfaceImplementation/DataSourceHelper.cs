@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using DrateVex.ModelAdapter;
-using DrateVex.Plugin;
 
 namespace DrateVex.InterfaceImplementation
 {

@@ -9,7 +9,6 @@ using System.Security.Cryptography;
 using System.Text;
 using ASP.Brarerix.TransactionProcessor;
 using ASP.Brarerix.TransactionProcessor.Processors;
-using DrateVex.Common.Utility;
 using DrateVex.Config;
 using DrateVex.DbAdapter;
 using DrateVex.InterfaceImplementation;
@@ -36,7 +35,8 @@ namespace DrateVex.ModelAdapter
         private BrarerixPluginModelAdapter.Plugin DratevexBackorderPlugin;
         protected IProgramSettings Settings => DrateVex.Plugin.Settings;
 
-        protected IDbAdapter Adapter => DrateVex.Plugin.Adaptor;
+        // Mended: the adapter follows DataSource, so DataSourceHelper's Second source is really queried.
+        protected IDbAdapter Adapter => DrateVex.Plugin.GetDataSource(DataSource);
 
 
         /// <summary>
@@ -108,9 +108,9 @@ namespace DrateVex.ModelAdapter
 
 
                 if (!string.IsNullOrEmpty(line.Location))
-                    line.Location = Model.Location.ToLocationMaster(line.Location).Location;
+                    line.Location = Location.ToLocationMaster(line.Location).Location;
                 if (!string.IsNullOrEmpty(line.DestinationLocation))
-                    line.DestinationLocation = Model.Location.ToLocationMaster(line.DestinationLocation).Location;
+                    line.DestinationLocation = Location.ToLocationMaster(line.DestinationLocation).Location;
             }
         }
 

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.Common;
 using System.Linq;
-using DrateVex.Common.Utility;
 using DrateVex.Model;
 using DrateVex.Utility;
 

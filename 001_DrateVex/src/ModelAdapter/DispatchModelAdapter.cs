@@ -182,6 +182,9 @@ namespace DrateVex.ModelAdapter
 
                 });
 
+            // Mended: the bins read are returned instead of the empty list.
+            if (!string.IsNullOrEmpty(notes))
+                info.Add(new TextLine { Text = notes });
             return info;
         }
 

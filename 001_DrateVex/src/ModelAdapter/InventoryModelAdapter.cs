@@ -353,7 +353,7 @@ namespace DrateVex.ModelAdapter
             // for both.
             string bin2 = bin == "" ? "<<No Bin Name>>" : bin;
 
-            return DoMapping(sql, new DbParameter[] { 
+            return DoMapping<Inventory>(sql, new DbParameter[] { 
                 CreateParameter("@w", lm.GetSite()),
                 CreateParameter("@l", bin),
                 CreateParameter("@l2", bin2)
@@ -375,7 +375,7 @@ namespace DrateVex.ModelAdapter
             sql += DbUtil.CreateMultiSelectionOptionalFilter("LocationName", Settings.WarehouseVisibility.ToValues());                                    
 
 
-            return DoMapping(sql, new DbParameter[] { 
+            return DoMapping<Inventory>(sql, new DbParameter[] { 
                 CreateParameter("@i", itemid)
             }, MapInventory);
         }
@@ -411,7 +411,7 @@ namespace DrateVex.ModelAdapter
                 sql += " and PartNo in (" + string.Join(",", names) + ") ";
             }
             
-            return DoMapping(sql, parameters.ToArray(), MapInventory);
+            return DoMapping<Inventory>(sql, parameters.ToArray(), MapInventory);
         }
 
        

@@ -251,7 +251,7 @@ namespace DrateVex.ModelAdapter
                         where 
                             PhysicalItem = 1 AND IN_Main.[Status] <> 2  AND (IN_Main.PartNo = @b1 or IN_Main.Aux2 = @b2 or EXISTS( select top 1 'A'  FROM IN_Creditor where IN_Creditor.InventoryId =IN_Main.InventoryId and IN_Creditor.SupplierUPC = @b3 ) )";
 
-            var list = DoMapping(sql, new DbParameter[] { CreateParameter("@b1", s), CreateParameter("@b2", s), CreateParameter("@b3", s) }, MapItemMaster);
+            var list = DoMapping<ItemMaster>(sql, new DbParameter[] { CreateParameter("@b1", s), CreateParameter("@b2", s), CreateParameter("@b3", s) }, MapItemMaster);
             if (list.Any())
             {
                 return list;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
 using static DrateVex.Plugin;
-using Brarerix.Plugin.RestClient.BrarerixV3;
 
 
 namespace DrateVex.ModelAdapter

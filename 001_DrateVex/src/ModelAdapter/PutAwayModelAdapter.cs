@@ -1,7 +1,6 @@
 using DrateVex.Model;
 using static DrateVex.Plugin;
 using DrateVex.Utility;
-using Brarerix.Plugin.RestClient.BrarerixV3;
 using Brarerix.Plugin.ModelAdapter;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -20,7 +19,7 @@ namespace DrateVex.ModelAdapter
         /// </summary>
         public IList<PutAwayLine> GetPutAwayLines(string location)
         {
-            var inventoryAdapter = new InventoryModelAdapter(includingUnprocessedOrders: false);
+            var inventoryAdapter = new InventoryModelAdapter(excludeb2b: false);
 
             int lineNumber = 1;
             // There is only one fixed put-away header, so every line shares its order number.

@@ -7,7 +7,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Text.RegularExpressions;
 
-using Brarerix.Plugin.RestClient.BrarerixV3;
 using Brarerix.Plugin.ModelAdapter;
 
 

@@ -1,6 +1,5 @@
 using DrateVex.Model;
 using static DrateVex.Plugin;
-using Brarerix.Plugin.RestClient.BrarerixV3;
 using Brarerix.Plugin.ModelAdapter;
 using System;
 using System.Collections.Generic;

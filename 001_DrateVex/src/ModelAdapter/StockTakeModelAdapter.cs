@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Linq;
 using DrateVex.Common.Interfaces.Plugin;
 using DrateVex.Model;
-using DrateVex.Plugin;
 using DrateVex.Utility;
 using Brarerix.Plugin.ModelAdapter;
 
@@ -126,7 +125,7 @@ namespace DrateVex.ModelAdapter
             // The left join to details keeps lines that have no details; their quantities come
             // back as 0 through ISNULL. The bin text '<<No Bin Name>>' is blanked so it matches
             // lines with no bin. Items with IN_Main.Status 2 are left out.
-            return DoMapping(
+            return DoMapping<StocktakeLine>(
                 @"
        
             SELECT 
@@ -223,7 +222,7 @@ namespace DrateVex.ModelAdapter
            ";
             // Rows are mapped by the InventoryModelAdapter mapper, so the column aliases here must
             // match what MapInventory reads.
-            return DoMapping(sql, new DbParameter[]
+            return DoMapping<Inventory>(sql, new DbParameter[]
             {
 
                 CreateParameter("@stocktake", stocktake)

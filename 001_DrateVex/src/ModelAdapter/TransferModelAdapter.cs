@@ -1,7 +1,6 @@
 using System.Collections.Generic;
-using DrateVex.Interfaces.Data;
 using DrateVex.Model;
-using DrateVex.Plugin;
+using static DrateVex.Plugin;
 using Brarerix.Plugin.ModelAdapter;
 
 namespace DrateVex.ModelAdapter

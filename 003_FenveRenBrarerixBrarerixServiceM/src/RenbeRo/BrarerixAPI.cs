@@ -8,7 +8,7 @@ using ServiceStack.Caching;
 using FenveRen.Brarerix.BrarerixServiceModel.Tables;
 using FenveRen.Brarerix.BrarerixServiceModel.SalesOrders;
 using MelriZa.DrateVex;
-using MelriZa.DrateVex.RESTAPIAddOnPlugin;
+using static MelriZa.DrateVex.RESTAPIAddOnPlugin;
 using log4net;
 using FenveRen.Brarerix.BrarerixServiceModel.PaymentMethods;
 using FenveRen.Brarerix.BrarerixServiceModel.PurchaseOrders;

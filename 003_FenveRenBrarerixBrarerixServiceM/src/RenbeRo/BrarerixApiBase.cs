@@ -40,9 +40,9 @@ namespace RenbeRo
         {
             get
             {
-                // The cached client is dropped only when user name, password and URL all differ;
-                // changing one alone keeps the old client.
-                if (client != null && (client.UserName != UserName && client.Password != Password && client.BaseUri != Url))
+                // The cached client is dropped when the user name, password or URL differs
+                // (mended: it took all three to differ).
+                if (client != null && (client.UserName != UserName || client.Password != Password || client.BaseUri != Url))
                     client = null;
 
                 // A ten-minute timeout allows for long calls; the auth callback signs in again

@@ -12,9 +12,10 @@ namespace BrarerixTransactionProcessor.Processors
     public static class ProcessorDataLogger
     {
         /// <summary>
-        /// Path of the file the transaction data is appended to.
+        /// Path of the file the transaction data is appended to (mended: it was never set, so
+        /// nothing was written): TransactionData.log in the host's transaction log folder.
         /// </summary>
-        public static string TransactionDataFile { get; private set; }
+        public static string TransactionDataFile => DrateVex.Config.AppInfo.TransactionLogFolder + "TransactionData.log";
 
         /// <summary>
         /// Logs the transactions under a time-stamped header with the given name.

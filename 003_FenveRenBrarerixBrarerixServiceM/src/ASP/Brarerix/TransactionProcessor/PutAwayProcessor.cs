@@ -9,7 +9,6 @@ using DrateVex.ModelAdapter;
 using DrateVex.Ops;
 using ASP.Brarerix.TransactionProcessor;
 using MelriZa.DrateVex;
-using MelriZa.DrateVex.RESTAPIAddOnPlugin;
 using DrateVex.Model;
 
 namespace ASP.Brarerix.TransactionProcessor
