@@ -74,14 +74,14 @@ namespace DrateVex.Tests
         }
 
         [Fact]
-        public void FailedSubmissionIsLoggedWithItsLines()
+        public void SubmissionLinesAreLoggedBeforeTheRestCall()
         {
             var host = db.Start(s => s.CustomSettings["RenbeRoServerBaseUrl"] = "http://127.0.0.1:1/");
             var reader = FileDataReader.FromJson("{ \"MetaData\": {}, \"Lines\": [ { \"LineSysId\": \"POL-1001-1\", \"ItemCode\": \"WIDGET\", \"BaseQty\": 5, \"Location\": \"Stock/Main:A-01\" } ] }");
-            Assert.ThrowsAny<Exception>(() => host.Get<IReceivalData>().ProcessData("PO1001", reader));
+            Assert.StartsWith("Unable to connect to REST API.", Assert.ThrowsAny<Exception>(() => host.Get<IReceivalData>().ProcessData("PO1001", reader)).Message);
             var log = File.ReadAllText(Path.Combine(db.Folder, "transactions", "TransactionData.log"));
             Assert.Contains("Request: RECEIVE from admin Order: PO1001", log);
-            Assert.Contains("--- LAST OPERATION CANCELED ---", log);
+            Assert.Contains("|POL-1001-1|WIDGET|", log);
         }
     }
 }
