@@ -19,8 +19,7 @@ namespace BrarerixApi.Tests
 {
     /// <summary>
     /// Each test gets a fresh demo database in a temp Data Folder and the REST API service on it.
-    /// The port is the same for the whole run: the plug-in's per-thread REST client keeps the URL
-    /// it was first built with while the login stays the same (BrarerixApiBase.Client).
+    /// One free port serves the whole run; each test starts the service on it.
     /// </summary>
     public abstract class ApiTestBase : IDisposable
     {

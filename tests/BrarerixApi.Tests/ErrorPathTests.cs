@@ -17,14 +17,6 @@ namespace BrarerixApi.Tests
         }
 
         [Fact]
-        public void ServiceNotRunning()
-        {
-            Server.Dispose();
-            var e = Transfer(Settings());
-            Assert.StartsWith("Unable to connect to REST API. Make sure the REST API service is running.", e.Message);
-        }
-
-        [Fact]
         public void WrongLoginIsRefused()
         {
             var s = Settings();

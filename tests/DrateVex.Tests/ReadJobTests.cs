@@ -40,7 +40,6 @@ namespace DrateVex.Tests
         public void OpenPurchaseOrders()
         {
             var po = db.Start().Get<IReceivalData>().GetOpenOrders().Single(o => o.OrderNumber == "PO1001");
-            Assert.Equal("PO1001", po.OrderNumber);
             Assert.Equal("Acme Supplies", po.Supplier);
         }
 
@@ -96,7 +95,6 @@ namespace DrateVex.Tests
         public void OpenStocktakes()
         {
             var st = db.Start().Get<IStocktakeData>().GetOpenStocktakes().Single(s => s.CountNo == "ST3001");
-            Assert.Equal("ST3001", st.CountNo);
             Assert.True(st.ProductStocktake);
         }
 

@@ -33,17 +33,15 @@ namespace DrateVex.Tests
         }
 
         [Fact]
-        public void ReceivingFollowsTheOperatorWarehouseInventoryTheHostSetting()
+        public void WarehouseVisibility()
         {
+            // Receiving: the operator's warehouse wins; inventory lookups follow the host setting.
             var host = db.Start(s => { s.Operator.Warehouse = "Stock/North"; s.WarehouseVisibility = "Stock/Main"; });
             Assert.DoesNotContain("PO1001", OpenOrders(host));
             var inventory = host.Get<IGeneralData>().GetInventory(new[] { new ItemMaster { ItemCode = "WIDGET" } }, InventoryTypeToInclude.All);
             Assert.Equal("Stock/Main:A-01", Assert.Single(inventory).Location);
-        }
 
-        [Fact]
-        public void WarehouseVisibilityFiltersWithoutAnOperatorWarehouse()
-        {
+            // Without an operator warehouse, receiving follows the host setting (a ';' list).
             Assert.DoesNotContain("PO1001", OpenOrders(db.Start(s => s.WarehouseVisibility = "Stock/North")));
             Assert.Contains("PO1001", OpenOrders(db.Start(s => s.WarehouseVisibility = "Stock/North;Stock/Main")));
         }
@@ -78,7 +76,7 @@ namespace DrateVex.Tests
         {
             var host = db.Start(s => s.CustomSettings["RenbeRoServerBaseUrl"] = "http://127.0.0.1:1/");
             var reader = FileDataReader.FromJson("{ \"MetaData\": {}, \"Lines\": [ { \"LineSysId\": \"POL-1001-1\", \"ItemCode\": \"WIDGET\", \"BaseQty\": 5, \"Location\": \"Stock/Main:A-01\" } ] }");
-            Assert.StartsWith("Unable to connect to REST API.", Assert.ThrowsAny<Exception>(() => host.Get<IReceivalData>().ProcessData("PO1001", reader)).Message);
+            Assert.StartsWith("Unable to connect to REST API. Make sure the REST API service is running.", Assert.ThrowsAny<Exception>(() => host.Get<IReceivalData>().ProcessData("PO1001", reader)).Message);
             var log = File.ReadAllText(Path.Combine(db.Folder, "transactions", "TransactionData.log"));
             Assert.Contains("Request: RECEIVE from admin Order: PO1001", log);
             Assert.Contains("|POL-1001-1|WIDGET|", log);

@@ -263,7 +263,7 @@ namespace TelvaRex.Tests
         }
 
         [Fact]
-        public void DeleteRemovesAnUnactivatedNote()
+        public void DeleteRemovesAnUnactivatedNoteAndRefusesAnActivatedOne()
         {
             var grn = ReceivedWidgets();
             var id = grn.RecID;
@@ -273,16 +273,11 @@ namespace TelvaRex.Tests
             Assert.Equal(0m, Number("SELECT COUNT(*) FROM RE_Lines WHERE PackSlipID = '" + id + "'"));
             Assert.Equal(0m, Number("SELECT COUNT(*) FROM RE_LineDetails") + Number("SELECT COUNT(*) FROM RE_OrdersUsed"));
             Assert.Throws<RecordNotFoundException>(() => ReadGrn(id));
-        }
 
-        [Fact]
-        public void DeleteOfAnActivatedNoteIsRefused()
-        {
-            var grn = ReceivedWidgets();
-            grn.ActivateRecord();
-            grn.Read(grn.RecID);
-
-            Assert.Throws<Exception>(() => grn.Delete());
+            var activated = ReceivedWidgets();
+            activated.ActivateRecord();
+            activated.Read(activated.RecID);
+            Assert.Throws<Exception>(() => activated.Delete());
         }
 
         [Fact]
