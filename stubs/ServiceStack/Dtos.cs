@@ -25,7 +25,7 @@ namespace ServiceStack
         public virtual Dictionary<string, string> Meta { get; set; }
     }
 
-    public abstract class QueryDb<T> : QueryBase
+    public abstract class QueryDb<T> : QueryBase, IReturn<QueryResponse<T>>
     {
     }
 

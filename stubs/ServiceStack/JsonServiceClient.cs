@@ -17,7 +17,7 @@
 //   "X-ss-id: <id>". Headers given to AddHeader go with every later request (same name replaces).
 // - Response: a 2xx body is read as JSON into the response type (names case-insensitive); an empty
 //   body gives default. 401 calls OnAuthenticationRequired and retries the request once. Any other
-//   non-2xx status (or a second 401) throws WebServiceException with the status code; its Message is
+//   non-2xx status (or a second 401) throws WebServiceException; its Message is
 //   ResponseStatus.Message from a JSON body {"ResponseStatus":{"ErrorCode":"..","Message":".."}},
 //   else the body text, else the reason phrase.
 using System;
@@ -49,8 +49,8 @@ namespace ServiceStack
             NumberHandling = JsonNumberHandling.AllowReadingFromString,
         };
 
-        public const string SessionCookieName = "ss-id";
-        public const string SessionHeaderName = "X-ss-id";
+        private const string SessionCookieName = "ss-id";
+        private const string SessionHeaderName = "X-ss-id";
 
         private readonly Dictionary<string, string> headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private HttpClient http;
@@ -350,16 +350,9 @@ namespace ServiceStack
         {
         }
 
-        public int StatusCode { get; set; }
-
-        public string ErrorCode { get; set; }
-
-        public string ResponseBody { get; set; }
-
         internal static WebServiceException From(int statusCode, string reason, string body)
         {
             string message = null;
-            string errorCode = null;
             if (!string.IsNullOrWhiteSpace(body) && body.TrimStart().StartsWith("{"))
             {
                 try
@@ -374,8 +367,6 @@ namespace ServiceStack
                             {
                                 if (string.Equals(p.Name, "Message", StringComparison.OrdinalIgnoreCase) && p.Value.ValueKind == JsonValueKind.String)
                                     message = p.Value.GetString();
-                                else if (string.Equals(p.Name, "ErrorCode", StringComparison.OrdinalIgnoreCase) && p.Value.ValueKind == JsonValueKind.String)
-                                    errorCode = p.Value.GetString();
                             }
                         }
                     }
@@ -386,12 +377,7 @@ namespace ServiceStack
             }
             if (string.IsNullOrEmpty(message))
                 message = string.IsNullOrWhiteSpace(body) ? reason : body;
-            return new WebServiceException(message ?? ("HTTP " + statusCode))
-            {
-                StatusCode = statusCode,
-                ErrorCode = errorCode,
-                ResponseBody = body,
-            };
+            return new WebServiceException(message ?? ("HTTP " + statusCode));
         }
     }
 }

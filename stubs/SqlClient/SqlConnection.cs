@@ -36,10 +36,7 @@ namespace System.Data.SqlClient
         public SqlConnection(string connectionString, SqlCredential credential)
             : this(connectionString)
         {
-            Credential = credential;
         }
-
-        public SqlCredential Credential { get; set; }
 
         public override string ConnectionString
         {

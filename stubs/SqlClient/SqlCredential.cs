@@ -1,5 +1,5 @@
 // Stand-in for System.Data.SqlClient.SqlCredential (SQL Server login given apart from the
-// connection string). The SQLite file behind the stand-in has no logins, so it is only carried.
+// connection string). The SQLite file behind the stand-in has no logins, so the login is not used.
 using System;
 using System.Security;
 
@@ -9,12 +9,6 @@ namespace System.Data.SqlClient
     {
         public SqlCredential(string userId, SecureString password)
         {
-            UserId = userId;
-            Password = password;
         }
-
-        public string UserId { get; private set; }
-
-        public SecureString Password { get; private set; }
     }
 }

@@ -505,7 +505,7 @@ public virtual System.Byte[] RowHash { get; set; }
 [ApiResponse(Description = "Not authenticated", StatusCode = 401)]
 [ApiResponse(Description = "Not authorised", StatusCode = 403)]
 [Route("/Queries/IN_BinLocationLookup", "GET")]
-public class IN_BinLocationLookupQuery : QueryDb<IN_BinLocationLookup>, IReturn<QueryResponse<IN_BinLocationLookup>>
+public class IN_BinLocationLookupQuery : QueryDb<IN_BinLocationLookup>
 {
       
 
