@@ -16,7 +16,6 @@ namespace BrarerixAPISelfHostedService
     {
         private readonly HttpListener listener = new HttpListener();
         private readonly ConcurrentDictionary<string, string> sessions = new ConcurrentDictionary<string, string>();
-        private Task loop;
 
         public ApiSettings Settings { get; private set; }
         public RouteTable Routes { get; private set; }
@@ -61,7 +60,7 @@ namespace BrarerixAPISelfHostedService
             s.listener.Prefixes.Add("http://127.0.0.1:" + settings.Port + "/");
             s.listener.Prefixes.Add("http://localhost:" + settings.Port + "/");
             s.listener.Start();
-            s.loop = Task.Run(s.Loop);
+            Task.Run(s.Loop);
             return s;
         }
 

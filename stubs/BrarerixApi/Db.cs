@@ -55,7 +55,7 @@ namespace BrarerixAPISelfHostedService
             var list = new List<string>();
             try
             {
-                using (var cmd = tx == null ? new SqlCommand("SELECT * FROM [" + table + "] WHERE 1 = 0", c) : new SqlCommand("SELECT * FROM [" + table + "] WHERE 1 = 0", c, tx))
+                using (var cmd = Command(c, tx, "SELECT * FROM [" + table + "] WHERE 1 = 0", new object[0]))
                 using (var r = cmd.ExecuteReader())
                 {
                     for (int i = 0; i < r.FieldCount; i++)
@@ -87,7 +87,7 @@ namespace BrarerixAPISelfHostedService
 
         private static SqlCommand Command(SqlConnection c, SqlTransaction tx, string sql, object[] args)
         {
-            var cmd = tx == null ? new SqlCommand(sql, c) : new SqlCommand(sql, c, tx);
+            var cmd = new SqlCommand(sql, c, tx);
             for (int i = 0; i + 1 < args.Length; i += 2)
                 cmd.Parameters.Add(new SqlParameter((string)args[i], Param(args[i + 1])));
             return cmd;

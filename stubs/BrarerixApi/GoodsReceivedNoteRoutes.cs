@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text.Json;
 using FenveRen.Brarerix.BrarerixApplication;
 using FenveRen.Brarerix.BrarerixApplication.Exceptions;
 using FenveRen.Brarerix.BrarerixServiceModel;
@@ -113,8 +112,7 @@ namespace BrarerixAPISelfHostedService
 
         private static object Patch(RequestContext c)
         {
-            var dto = string.IsNullOrWhiteSpace(c.Body) ? new GoodsReceivedNote() : JsonSerializer.Deserialize<GoodsReceivedNote>(c.Body, Json.Options);
-            dto.GRNID = c.PathValues["GRNID"];
+            var dto = c.BodyAs<GoodsReceivedNote>();
             using (var manager = OpenManager(c.Settings.ConnectionString, null))
             {
                 var grn = ReadGrn(manager, dto.GRNID);

@@ -73,11 +73,6 @@ namespace BrarerixAPISelfHostedService
     {
         private readonly List<Route> routes = new List<Route>();
 
-        public IReadOnlyList<Route> Routes
-        {
-            get { return routes; }
-        }
-
         /// <summary>
         /// Adds a route. Unless requiresSession is false, a request without a signed-in session is
         /// answered 401 before the handler runs.

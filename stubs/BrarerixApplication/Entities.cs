@@ -41,13 +41,18 @@ namespace FenveRen.Brarerix.BrarerixApplication.Entities
             Read?.Invoke();
         }
 
-        /// <summary>Runs a query with one @ID parameter; the reader is on its first row or null.</summary>
-        internal SqlDataReader ReadRow(string Sql, string ID)
+        /// <summary>
+        /// Runs a query with an @ID parameter (and @Other when given); the reader is on its first
+        /// row or null.
+        /// </summary>
+        internal SqlDataReader ReadRow(string Sql, string ID, string Other = null)
         {
             database db = Manager.Database;
             using (var cmd = new SqlCommand(Sql, db.SQLConnection, db.SQLTransaction))
             {
                 cmd.Parameters.Add(new SqlParameter("@ID", SqlDbType.VarChar) { Value = (object)ID ?? DBNull.Value });
+                if (Other != null)
+                    cmd.Parameters.Add(new SqlParameter("@Other", SqlDbType.VarChar) { Value = Other });
                 SqlDataReader reader = db.ExecuteReader(cmd);
                 if (reader.Read())
                     return reader;

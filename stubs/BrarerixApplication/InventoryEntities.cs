@@ -2,7 +2,6 @@
 // .Inventory): the inventory item (IN_Main) with its ledger accounts, its classification and
 // bin locations.
 using System;
-using System.Data;
 using System.Data.SqlClient;
 using FenveRen.Brarerix.BrarerixApplication.Entities.GeneralLedger;
 using FenveRen.Brarerix.BrarerixApplication.Exceptions;
@@ -193,19 +192,13 @@ namespace FenveRen.Brarerix.BrarerixApplication.Entities.Inventory
 
         private bool TryRead(string Sql, string ID, string Other)
         {
-            database db = Manager.Database;
-            using (var cmd = new SqlCommand(Sql, db.SQLConnection, db.SQLTransaction))
+            SqlDataReader r = ReadRow(Sql, ID, Other);
+            if (r == null)
+                return false;
+            using (r)
             {
-                cmd.Parameters.Add(new SqlParameter("@ID", SqlDbType.VarChar) { Value = (object)ID ?? DBNull.Value });
-                if (Other != null)
-                    cmd.Parameters.Add(new SqlParameter("@Other", SqlDbType.VarChar) { Value = Other });
-                using (SqlDataReader r = db.ExecuteReader(cmd))
-                {
-                    if (!r.Read())
-                        return false;
-                    RecID = Text(r, "INBinLookupID");
-                    Description = Text(r, "Description");
-                }
+                RecID = Text(r, "INBinLookupID");
+                Description = Text(r, "Description");
             }
             OnRead();
             return true;

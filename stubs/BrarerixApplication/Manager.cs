@@ -85,7 +85,7 @@ namespace FenveRen.Brarerix.BrarerixApplication
         {
             if (DecimalPlaces < 0)
                 DecimalPlaces = LocalCurrency.DecimalPlaces;
-            return Math.Round(Value, DecimalPlaces, MidpointRounding.AwayFromZero);
+            return Round(Value, DecimalPlaces);
         }
 
         /// <summary>

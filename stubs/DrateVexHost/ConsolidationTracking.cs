@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Text.Json;
 using DrateVex.Common.Interfaces.Plugin;
 
@@ -78,15 +77,6 @@ namespace DrateVexHost
         {
             state.Bins.Remove(order);
             Save();
-        }
-
-        /// <summary>
-        /// The bins recorded for an order (for printing).
-        /// </summary>
-        public IList<string> GetOrderConsolidationBins(string order)
-        {
-            List<string> bins;
-            return state.Bins.TryGetValue(order, out bins) ? bins.ToList() : new List<string>();
         }
     }
 }

@@ -119,7 +119,7 @@ namespace System.Data.SqlClient
                 used[m.Value] = m.Value;
             foreach (SqlParameter p in _parameters)
             {
-                var name = p.ParameterName.StartsWith("@") ? p.ParameterName : "@" + p.ParameterName;
+                var name = "@" + SqlParameterCollection.Bare(p.ParameterName);
                 string inSql;
                 if (used.TryGetValue(name, out inSql))
                     name = inSql;

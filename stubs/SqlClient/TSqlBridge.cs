@@ -228,6 +228,28 @@ namespace System.Data.SqlClient
             return -1;
         }
 
+        /// <summary>
+        /// Index of the first of the stop words at depth 0 from `from` on, or of the ')' that
+        /// closes an enclosing '(', or t.Count.
+        /// </summary>
+        private static int End(List<Token> t, int from, params string[] stops)
+        {
+            var depth = 0;
+            for (var i = from; i < t.Count; i++)
+            {
+                if (t[i].Is("("))
+                    depth++;
+                else if (t[i].Is(")"))
+                {
+                    if (--depth < 0)
+                        return i;
+                }
+                else if (depth == 0 && Array.Exists(stops, t[i].Is))
+                    return i;
+            }
+            return t.Count;
+        }
+
         private static void DropNationalPrefix(List<Token> t)
         {
             for (var i = 0; i + 1 < t.Count; i++)
@@ -319,20 +341,7 @@ namespace System.Data.SqlClient
                 for (var k = begin; k <= end; k++)
                     target.Append(t[k].Value);
 
-                var depth = 0;
-                var stop = i + 2;
-                for (; stop < t.Count; stop++)
-                {
-                    if (t[stop].Is("("))
-                        depth++;
-                    else if (t[stop].Is(")"))
-                    {
-                        if (--depth < 0)
-                            break;
-                    }
-                    else if (depth == 0 && (t[stop].Is(",") || t[stop].Is(";") || t[stop].Is("WHERE") || t[stop].Is("FROM") || t[stop].Is("OUTPUT")))
-                        break;
-                }
+                var stop = End(t, i + 2, ",", ";", "WHERE", "FROM", "OUTPUT");
                 while (stop - 1 > i + 1 && t[stop - 1].Kind == Kind.Space)
                     stop--;
                 t.Insert(stop, new Token(Kind.Symbol, ")"));
@@ -464,7 +473,7 @@ namespace System.Data.SqlClient
                     inList.Push(isIn);
                     var first = Next(t, i);
                     // A list of several values is compared with the left operand's collation.
-                    if (isIn && first < t.Count && (t[first].Kind == Kind.Text || (t[first].Kind == Kind.Param && textParams.Contains(SqlParameterCollection.Bare(t[first].Value)))))
+                    if (isIn && first < t.Count && IsTextAtom(t, first, null, textParams))
                     {
                         var left = Prev(t, Prev(t, i));
                         if (At(t, left, "NOT"))
@@ -480,8 +489,7 @@ namespace System.Data.SqlClient
                         inList.Pop();
                     continue;
                 }
-                var text = t[i].Kind == Kind.Text || (t[i].Kind == Kind.Param && textParams.Contains(SqlParameterCollection.Bare(t[i].Value)));
-                if (!text)
+                if (!IsTextAtom(t, i, null, textParams))
                     continue;
                 var prev = Prev(t, i);
                 var next = Next(t, i);
@@ -529,20 +537,7 @@ namespace System.Data.SqlClient
                 for (var k = i; k <= last && k < t.Count; k++)
                     Blank(t[k]);
 
-                var depth = 0;
-                var stop = last + 1;
-                for (; stop < t.Count; stop++)
-                {
-                    if (t[stop].Is("("))
-                        depth++;
-                    else if (t[stop].Is(")"))
-                    {
-                        if (--depth < 0)
-                            break;
-                    }
-                    else if (depth == 0 && t[stop].Is(";"))
-                        break;
-                }
+                var stop = End(t, last + 1, ";");
                 t.Insert(stop, new Token(Kind.Symbol, " LIMIT " + count + " "));
             }
         }

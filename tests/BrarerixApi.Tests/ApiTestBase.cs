@@ -46,6 +46,14 @@ namespace BrarerixApi.Tests
             }
         }
 
+        /// <summary>
+        /// The demo database in this test's folder.
+        /// </summary>
+        protected string ConnectionString
+        {
+            get { return "Data Source=localhost;Initial Catalog=BrarerixDemo;Data Folder=" + Folder; }
+        }
+
         private static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
@@ -62,7 +70,7 @@ namespace BrarerixApi.Tests
         {
             var s = new HostSettings
             {
-                ConnectionString = "Data Source=localhost;Initial Catalog=BrarerixDemo;Data Folder=" + Folder,
+                ConnectionString = ConnectionString,
                 TransactionLogFolder = Path.Combine(Folder, "logs") + Path.DirectorySeparatorChar,
                 Operator = new OperatorSettings { Id = "ST-SAM", UserName = "sam", DisplayName = "Sam Picker" },
             };
@@ -116,7 +124,7 @@ namespace BrarerixApi.Tests
         /// </summary>
         protected List<Dictionary<string, object>> Rows(string sql, params object[] args)
         {
-            using (var c = new SqlConnection("Data Source=localhost;Initial Catalog=BrarerixDemo;Data Folder=" + Folder))
+            using (var c = new SqlConnection(ConnectionString))
             {
                 c.Open();
                 return Db.Rows(c, null, sql, args);
@@ -130,7 +138,7 @@ namespace BrarerixApi.Tests
 
         protected void Exec(string sql, params object[] args)
         {
-            using (var c = new SqlConnection("Data Source=localhost;Initial Catalog=BrarerixDemo;Data Folder=" + Folder))
+            using (var c = new SqlConnection(ConnectionString))
             {
                 c.Open();
                 Db.Exec(c, null, sql, args);

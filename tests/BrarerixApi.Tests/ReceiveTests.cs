@@ -47,7 +47,7 @@ namespace BrarerixApi.Tests
         public void GroupedPicksAreSpreadOverThePurchaseOrderLines()
         {
             // A second WIDGET line of 10 on PO1001.
-            using (var c = new SqlConnection("Data Source=localhost;Initial Catalog=BrarerixDemo;Data Folder=" + Folder))
+            using (var c = new SqlConnection(ConnectionString))
             {
                 c.Open();
                 var line = Db.Row(c, null, "SELECT * FROM PO_Lines WHERE OrderLineID = 'POL-1001-1'");
