@@ -1,6 +1,8 @@
 // Stands in for the ERP application framework's job costing and purchase order modules
 // (FenveRen.Brarerix.BrarerixJobCosting, FenveRen.Brarerix.BrarerixPurchaseOrders) as far as goods
 // received notes reach them: cost entries of job stages, jobs, and the purchase order types.
+// A cost entry is recorded as it is (JB_CostEntries, JB_CostEntryLines). The stand-in has no job
+// price lists: a cost entry line's Charge that its caller has not set is the line's Cost x Qty.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -87,10 +89,7 @@ namespace FenveRen.Brarerix.BrarerixJobCosting
 
 namespace FenveRen.Brarerix.BrarerixJobCosting.CostEntry
 {
-    /// <summary>
-    /// A cost entry against job stages. Job costing is not part of this stand-in: an entry with
-    /// lines is refused when saved.
-    /// </summary>
+    /// <summary>A cost entry against job stages, saved with its lines in the caller's transaction.</summary>
     public class CostEntry : Maintenance
     {
         public enum ItemType
@@ -132,8 +131,34 @@ namespace FenveRen.Brarerix.BrarerixJobCosting.CostEntry
 
         protected override void iSave()
         {
-            if (_Lines.Count > 0)
-                throw new NotSupportedException("Job costing cost entries are not supported by this framework stand-in.");
+            database db = Manager.Database;
+            if (RecID == null || RecID.Trim().Length == 0)
+                RecID = NewRecID();
+            using (var cmd = new SqlCommand("INSERT INTO JB_CostEntries (RecID, Reference, OperationMode, EntryDate) VALUES (@ID, @Reference, @OperationMode, GETDATE())", db.SQLConnection, db.SQLTransaction))
+            {
+                cmd.Parameters.Add(new SqlParameter("@ID", SqlDbType.VarChar) { Value = RecID });
+                cmd.Parameters.Add(new SqlParameter("@Reference", SqlDbType.VarChar) { Value = Reference ?? "" });
+                cmd.Parameters.Add(new SqlParameter("@OperationMode", SqlDbType.SmallInt) { Value = (short)OperationMode });
+                db.ExecuteNonQuery(cmd);
+            }
+            foreach (Line line in _Lines)
+            {
+                using (var cmd = new SqlCommand("INSERT INTO JB_CostEntryLines (JB_CostEntries_RecID, LinkID, JB_JobStages_RecID, ItemType, ComponentID, ComponentNo, ComponentDescription, NonInventoryItem, Qty, Cost, Charge) VALUES (@ID, @LinkID, @Stage, @ItemType, @ComponentID, @ComponentNo, @ComponentDescription, @NonInventoryItem, @Qty, @Cost, @Charge)", db.SQLConnection, db.SQLTransaction))
+                {
+                    cmd.Parameters.Add(new SqlParameter("@ID", SqlDbType.VarChar) { Value = RecID });
+                    cmd.Parameters.Add(new SqlParameter("@LinkID", SqlDbType.VarChar) { Value = line.LinkID ?? "" });
+                    cmd.Parameters.Add(new SqlParameter("@Stage", SqlDbType.VarChar) { Value = line.Stage.RecID });
+                    cmd.Parameters.Add(new SqlParameter("@ItemType", SqlDbType.SmallInt) { Value = (short)line.ItemType });
+                    cmd.Parameters.Add(new SqlParameter("@ComponentID", SqlDbType.VarChar) { Value = line.ComponentID ?? "" });
+                    cmd.Parameters.Add(new SqlParameter("@ComponentNo", SqlDbType.VarChar) { Value = line.ComponentNo ?? "" });
+                    cmd.Parameters.Add(new SqlParameter("@ComponentDescription", SqlDbType.VarChar) { Value = line.ComponentDescription ?? "" });
+                    cmd.Parameters.Add(new SqlParameter("@NonInventoryItem", SqlDbType.Bit) { Value = line.NonInventoryItem });
+                    cmd.Parameters.Add(new SqlParameter("@Qty", SqlDbType.Decimal) { Value = line.Qty });
+                    cmd.Parameters.Add(new SqlParameter("@Cost", SqlDbType.Decimal) { Value = line.Cost });
+                    cmd.Parameters.Add(new SqlParameter("@Charge", SqlDbType.Decimal) { Value = line.Charge });
+                    db.ExecuteNonQuery(cmd);
+                }
+            }
         }
     }
 
@@ -153,6 +178,14 @@ namespace FenveRen.Brarerix.BrarerixJobCosting.CostEntry
         public string ComponentNo { get; set; }
         public decimal Qty { get; set; }
         public decimal Cost { get; set; }
-        public decimal Charge { get; set; }
+
+        private decimal? _Charge;
+
+        /// <summary>The charge set by the caller, else Cost x Qty (the stand-in has no job price lists).</summary>
+        public decimal Charge
+        {
+            get { return _Charge ?? Cost * Qty; }
+            set { _Charge = value; }
+        }
     }
 }

@@ -494,9 +494,10 @@ CREATE TABLE JB_CostCentres (
 );
 
 CREATE TABLE JB_Main (
-    JobID       varchar(255),
-    JobNo       varchar(255),
-    Description varchar(255)
+    JobID             varchar(255),
+    JobNo             varchar(255),
+    Description       varchar(255),
+    MarkUpSubContract decimal(18,4)
 );
 
 CREATE TABLE SY_Numbers (
@@ -622,4 +623,27 @@ CREATE TABLE JB_Classification (
     WorkInProgress        varchar(255),
     WriteOn               varchar(255),
     WriteOff              varchar(255)
+);
+
+-- The job costing cost entries the ERP framework stand-in records when a GRN with job lines is
+-- activated (CostEntry.Save): the entry and one line per job line.
+CREATE TABLE JB_CostEntries (
+    RecID         varchar(255),
+    Reference     varchar(255),
+    OperationMode smallint,
+    EntryDate     datetime
+);
+
+CREATE TABLE JB_CostEntryLines (
+    JB_CostEntries_RecID varchar(255),
+    LinkID               varchar(255),
+    JB_JobStages_RecID   varchar(255),
+    ItemType             smallint,
+    ComponentID          varchar(255),
+    ComponentNo          varchar(255),
+    ComponentDescription varchar(255),
+    NonInventoryItem     bit,
+    Qty                  decimal(18,4),
+    Cost                 decimal(18,4),
+    Charge               decimal(18,4)
 );

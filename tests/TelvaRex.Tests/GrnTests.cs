@@ -333,5 +333,54 @@ namespace TelvaRex.Tests
             Assert.Equal(20m, Widget(read).Quantity);
             Assert.Equal(50m, Widget(read).LineTotalExTax);
         }
+
+        /// <summary>An activated GRN for Acme received against PO1002 (job J1001): 4 glue, 5 hours of subcontracted labour.</summary>
+        private Receival ActivatedJobLines()
+        {
+            var grn = NewGrn();
+            grn.CreateNew("CR-ACME");
+            string key = null;
+            grn.PurchaseOrders.AddPO("PO-1002", ref key);
+            grn.Lines.First(l => l.PartNo == "GLUE").Quantity = 4;
+            grn.Lines.First(l => l.PartNo == "INSTALL").Quantity = 5;
+            grn.Save();
+            grn.ActivateRecord();
+            grn.Read(grn.RecID);
+            return grn;
+        }
+
+        [Fact]
+        public void ActivatingJobLinesRecordsTheirCostEntryAndPostsToTheJobsWip()
+        {
+            var grn = ActivatedJobLines();
+
+            Assert.Equal("J1001.MAT.01", grn.Lines.First(l => l.PartNo == "GLUE").JobCostingStage.GetFullJobNo());
+            Assert.Equal(16m, grn.Lines.First(l => l.PartNo == "GLUE").JobCharge);
+            // Non-inventory: cost x quantity plus the job's 15% subcontract markup.
+            Assert.Equal(115m, grn.Lines.First(l => l.PartNo == "INSTALL").JobCharge);
+            Assert.Equal("GRN000101", Scalar("SELECT Reference FROM JB_CostEntries"));
+            // The charge is recorded per unit.
+            Assert.Equal(4m, Number("SELECT Charge FROM JB_CostEntryLines WHERE ComponentNo = 'GLUE' AND Qty = 4 AND Cost = 4 AND JB_JobStages_RecID = 'JST-1001-MAT-01'"));
+            Assert.Equal(23m, Number("SELECT Charge FROM JB_CostEntryLines WHERE ComponentNo = 'INSTALL' AND Qty = 5 AND NonInventoryItem = 1"));
+            Assert.Equal(116m, Number("SELECT SUM(Amount) FROM GL_Transactions WHERE GLLedgerID = 'GL-JOBWIP' AND DebitCredit = 1"));
+            Assert.Equal(0m, Number("SELECT COUNT(*) FROM GL_Transactions WHERE GLLedgerID = 'GL-STOCK'"));
+            Assert.Equal(4m, Number("SELECT Delivered FROM PO_Lines WHERE OrderLineID = 'POL-1002-1'"));
+            // Received against the job's WIP, so the glue does not go into stock.
+            Assert.Equal(30m, Number("SELECT QuantityLeft FROM IN_WarehouseSOH WHERE InventoryID = 'IN-GLUE'"));
+        }
+
+        [Fact]
+        public void ReversingAGrnOnAJobIsRefusedAndChangesNothing()
+        {
+            var grn = ActivatedJobLines();
+
+            var e = Assert.Throws<NotImplementedException>(() => GrnScreen.Execute(manager, "reverse", new[] { grn.RecID }, new Dictionary<string, string>(), TextWriter.Null));
+            Assert.Equal("Cannot reverse a GRN associated with a job costing job.", e.Message);
+            Assert.Equal(1m, Number("SELECT COUNT(*) FROM RE_Main"));
+            Assert.Equal(1m, Number("SELECT COUNT(*) FROM JB_CostEntries"));
+            Assert.Equal(1m, Number("SELECT COUNT(*) FROM GL_Sets"));
+            Assert.Equal(4m, Number("SELECT Delivered FROM PO_Lines WHERE OrderLineID = 'POL-1002-1'"));
+            Assert.False(ReadGrn(grn.RecID).IsReversed);
+        }
     }
 }

@@ -1,8 +1,8 @@
 -- Demo catalog "BrarerixDemo" for the SQL Server stand-in: run once, after schema.sql, when the
 -- catalog is first opened. Two physical warehouses (Main, North) with logical warehouses and
 -- bins, four items (WIDGET with a box unit and supplier barcode, SCANNER serial-tracked, MILK
--- with expiry dates, GLUE batch-tracked) with stock on hand, a supplier with an authorised open
--- purchase order, a customer with a sales order ready for picking, an open stock take, transfer
+-- with expiry dates, GLUE batch-tracked) with stock on hand, a supplier with two authorised open
+-- purchase orders (PO1002 for a job), a job with its stage, a customer with a sales order ready for picking, an open stock take, transfer
 -- reasons, staff, system values and the two REST API plug-in rows.
 
 INSERT INTO SY_SysValues (Section, IDKey, Contents) VALUES ('System', 'CompanyName', 'Brarerix Demo Pty Ltd');
@@ -106,6 +106,30 @@ INSERT INTO PO_Lines (OrderLineID, OrderID, OrderLineNo, LineType, InventoryID, 
     ('POL-1001-1', 'PO-1001', 1, 1, 'IN-WIDGET', 'WIDGET', 'Steel widget 40mm', 'ACME-W40', 'EA', 50, 0, 'PC-STOCK', 0, 2.5, 'TX-GST', 2.5, 125, 2.75, 137.5, 125, 1, 0, 1, 0, 1, 'INSW-WIDGET-ACME', NULL, '2026-12-01 10:00:00.000'),
     ('POL-1001-2', 'PO-1001', 2, 1, 'IN-SCANNER', 'SCANNER', 'Handheld barcode scanner', '', 'EA', 2, 0, 'PC-STOCK', 0, 180, 'TX-GST', 180, 360, 198, 396, 360, 1, 0, 1, 0, 1, '', NULL, '2026-12-01 10:00:00.000'),
     ('POL-1001-3', 'PO-1001', 3, 1, 'IN-MILK', 'MILK', 'UHT milk 1L', 'ACME-M1L', 'EA', 24, 0, 'PC-STOCK', 0, 1.2, 'TX-FREE', 1.2, 28.8, 1.2, 28.8, 28.8, 1, 0, 1, 0, 1, 'INSW-MILK-ACME', NULL, '2026-12-01 10:00:00.000');
+
+-- job costing: job J1001 (cost centre MAT, stage 01, classification JC-FITOUT with its own WIP ledgers, 15% subcontract
+-- markup); GRN lines on a job go to the job's WIP, and PO1002 orders for that job stage: glue and subcontracted labour
+INSERT INTO SY_SysValues (Section, IDKey, Contents) VALUES ('JobCost', 'ReceiveGoodsAgaintJobWIP', 'True');
+INSERT INTO GL_Ledger (GLLedgerID, AccountNo, Description) VALUES
+    ('GL-JOBWIP', '1-1450', 'Job work in progress'),
+    ('GL-JOBEXPASSET', '1-1460', 'Job goods in transit'),
+    ('GL-JOBEXPLIAB', '2-1150', 'Job goods ordered not received'),
+    ('GL-JOBDELLIAB', '2-1160', 'Job goods received not invoiced');
+INSERT INTO JB_Classification (ClassificationID, Description, WIPExpectedAsset, WIPExpectedLiability, WIPDeliveredAsett, WIPDeliveredLiability, WorkInProgress) VALUES
+    ('JC-FITOUT', 'Fit-out work', 'GL-JOBEXPASSET', 'GL-JOBEXPLIAB', 'GL-JOBWIP', 'GL-JOBDELLIAB', 'GL-JOBWIP');
+INSERT INTO JB_Main (JobID, JobNo, Description, MarkUpSubContract) VALUES ('JB-1001', 'J1001', 'Warehouse fit-out', 15);
+INSERT INTO JB_CostCentres (RecID, CostCentreNo, Name) VALUES ('CC-MAT', 'MAT', 'Materials');
+INSERT INTO JB_JobCostCentres (RecID, JobID, JB_CostCentres_RecID) VALUES ('JCC-1001-MAT', 'JB-1001', 'CC-MAT');
+INSERT INTO JB_Stages (RecID, StageNo, Name) VALUES ('STG-01', '01', 'Install');
+INSERT INTO JB_JobStages (RecID, JB_Classifications_RecID, JB_JobCostCentres_RecID, JB_Stages_RecID) VALUES ('JST-1001-MAT-01', 'JC-FITOUT', 'JCC-1001-MAT', 'STG-01');
+INSERT INTO PO_Main (OrderID, OrderNo, CreditorID, Reference, OrderedDate, Status, OrderSupplierType, OrderType, IN_LogicalID,
+                     Freight, FreightTaxAmount, Duty, DutyTaxAmount, Insurance, InsuranceTaxAmount, PO_Workflows_RecID) VALUES
+    ('PO-1002', 'PO1002', 'CR-ACME', 'Job J1001 fit-out', '2026-12-02 10:00:00.000', 3, 0, 0, 'LG-MAIN-STOCK', 0, 0, 0, 0, 0, 0, '');
+INSERT INTO PO_Lines (OrderLineID, OrderID, OrderLineNo, LineType, InventoryID, PartNo, Description, SuppPartNo, Unit, Quantity, Delivered,
+                      POClassID, DecimalPlaces, SuppliersCost, TaxID, HomeSuppliersCost, LineTotalExTax, IncPrice, LineTotal, FXTotal,
+                      UnitChanged, FXChanged, ExChanged, TaxRateChanged, OrderUnits, IN_SupplierWarehouse_RecID, IN_UnitOfMeasure_RecID, LastSavedDateTime, JB_JobStages_RecID) VALUES
+    ('POL-1002-1', 'PO-1002', 1, 1, 'IN-GLUE', 'GLUE', 'Epoxy glue 50ml', '', 'EA', 10, 0, 'PC-STOCK', 0, 4, 'TX-GST', 4, 40, 4.4, 44, 40, 1, 0, 1, 0, 1, '', NULL, '2026-12-02 10:00:00.000', 'JST-1001-MAT-01'),
+    ('POL-1002-2', 'PO-1002', 2, 2, NULL, 'INSTALL', 'Installation labour (subcontract)', '', 'HR', 5, 0, 'PC-STOCK', 2, 20, 'TX-GST', 20, 100, 22, 110, 100, 1, 0, 1, 0, 1, '', NULL, '2026-12-02 10:00:00.000', 'JST-1001-MAT-01');
 
 -- customer with a sales order ready for picking (open order, current history status 2)
 INSERT INTO DB_Main (DebtorID, Name) VALUES ('DB-BRIGHT', 'Bright Retail');
