@@ -169,7 +169,7 @@ namespace BrarerixAPISelfHostedService
                         break;
                     grn = Read(manager, a[0]);
                     // The reversal is saved and activated in one transaction, so a refused
-                    // activation leaves no reversal behind.
+                    // activation leaves no reversal behind (disposing it uncommitted rolls back).
                     var db = manager.Database;
                     db.BeginNewTransaction();
                     try
@@ -178,11 +178,6 @@ namespace BrarerixAPISelfHostedService
                         grn.Save();
                         grn.ActivateRecord();
                         db.SQLTransaction.Commit();
-                    }
-                    catch
-                    {
-                        db.SQLTransaction.Rollback();
-                        throw;
                     }
                     finally
                     {
@@ -329,8 +324,9 @@ namespace BrarerixAPISelfHostedService
                 o.WriteLine(string.Format(c, "  Line {0}: {1} {2}  qty {3:0.####}  cost {4:0.00##}  ex {5:0.00}  tax {6:0.00}  inc {7:0.00}{8}",
                     line.ItemNo, line.PartNo, line.Description, line.Quantity, line.Cost, line.LineTotalExTax, line.TaxAmount, line.LineTotalIncTax,
                     line.PurchaseOrderLine.RecID != null && line.PurchaseOrderLine.RecID.Trim().Length > 0 ? "  PO " + line.PurchaseOrderLine.OrderNo + " ordered " + line.PurchaseOrderLine.Quantity.ToString("0.####", c) + " delivered " + line.PurchaseOrderLine.QuantityDelivered.ToString("0.####", c) : ""));
-                if (line.JobCostingStage.GetFullJobNo().Length > 0)
-                    o.WriteLine(string.Format(c, "    Job {0}  charge {1:0.00}", line.JobCostingStage.GetFullJobNo(), line.JobCharge));
+                string job = line.JobCostingStage.GetFullJobNo();
+                if (job.Length > 0)
+                    o.WriteLine(string.Format(c, "    Job {0}  charge {1:0.00}", job, line.JobCharge));
                 int n = 0;
                 foreach (var detail in line.LineDetails)
                 {

@@ -2,8 +2,9 @@
 -- catalog is first opened. Two physical warehouses (Main, North) with logical warehouses and
 -- bins, four items (WIDGET with a box unit and supplier barcode, SCANNER serial-tracked, MILK
 -- with expiry dates, GLUE batch-tracked) with stock on hand, a supplier with two authorised open
--- purchase orders (PO1002 for a job), a job with its stage, a customer with a sales order ready for picking, an open stock take, transfer
--- reasons, staff, system values and the two REST API plug-in rows.
+-- purchase orders (PO1002 for a job), a job with its stage, a customer with a sales order ready
+-- for picking, an open stock take, transfer reasons, staff, system values and the two REST API
+-- plug-in rows.
 
 INSERT INTO SY_SysValues (Section, IDKey, Contents) VALUES ('System', 'CompanyName', 'Brarerix Demo Pty Ltd');
 
