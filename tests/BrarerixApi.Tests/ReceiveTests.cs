@@ -64,6 +64,13 @@ namespace BrarerixApi.Tests
 
             Assert.Equal(50m, Row("SELECT Delivered FROM PO_Lines WHERE OrderLineID = 'POL-1001-1'").Dec("Delivered"));
             Assert.Equal(5m, Row("SELECT Delivered FROM PO_Lines WHERE OrderLineID = 'POL-1001-4'").Dec("Delivered"));
+
+            // Two more picks over-receive: the surplus goes to the last line, and no line gets a
+            // negative quantity.
+            OnHost(s, h => h.Get<IReceivalData>().ProcessData("PO1001", Submission(
+                "{ \"Lines\": [ { \"LineSysId\": \"#WIDGET\", \"ItemCode\": \"WIDGET\", \"BaseQty\": 10, \"Location\": \"Stock/Main:A-01\" }, { \"LineSysId\": \"#WIDGET\", \"ItemCode\": \"WIDGET\", \"BaseQty\": 5, \"Location\": \"Stock/Main:A-01\" } ] }")));
+            Assert.Equal(20m, Row("SELECT Delivered FROM PO_Lines WHERE OrderLineID = 'POL-1001-4'").Dec("Delivered"));
+            Assert.Empty(Rows("SELECT * FROM IN_SOH WHERE QuantityLeft < 0"));
         }
 
         [Fact]

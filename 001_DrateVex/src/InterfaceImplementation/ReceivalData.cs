@@ -97,7 +97,7 @@ namespace DrateVex.InterfaceImplementation
                         toAllocate = 0;
                         adjustments.Add((LineTransaction) pick.Clone());
                     }
-                    else
+                    else if (outstandingQty[line.LineId] > 0)
                     {
                         pick.LineSysId = line.LineId;
 
