@@ -21,7 +21,7 @@ namespace DrateVex.ModelAdapter
             var parameters = new List<DbParameter>();
             var filter = "";
             filter += CreateOptionalInFilter("Position1", "@department", departments, parameters);
-            filter += CreateOptionalInFilter("RESOURCENAME", "@user", users, parameters);
+            filter += CreateOptionalInFilter("Username", "@user", users, parameters);
 
             var list = new List<DeviceOperator>();
 
