@@ -54,6 +54,15 @@ namespace DrateVex.Tests
                 received.Execute("UPDATE PO_Lines SET Delivered = Quantity WHERE OrderID = 'PO-1001'");
                 Assert.DoesNotContain("PO1001", OpenOrders(received.Start()));
             }
+
+            // Half delivered, the other half on a pending (status 1) receipt: nothing remains.
+            using (var pending = new DemoDatabase())
+            {
+                pending.Execute("UPDATE PO_Lines SET Delivered = Quantity / 2 WHERE OrderID = 'PO-1001'");
+                pending.Execute("INSERT INTO RE_Main (PackSlipID, Status) VALUES ('RE-PENDING', 1)");
+                pending.Execute("INSERT INTO RE_Lines (PackSlipID, OrderLineID, Quantity) SELECT 'RE-PENDING', OrderLineID, Quantity - Delivered FROM PO_Lines WHERE OrderID = 'PO-1001'");
+                Assert.DoesNotContain("PO1001", OpenOrders(pending.Start()));
+            }
         }
 
         [Fact]

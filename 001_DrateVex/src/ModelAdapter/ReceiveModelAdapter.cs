@@ -76,7 +76,7 @@ namespace DrateVex.ModelAdapter
 				                                        PO_Lines.LineType = 1 AND
                                                         PO_LINES.OrderID =  PO_Main.OrderID AND
                                                         PO_Lines.Quantity - PO_LINES.Delivered   > 0 AND
-                                                        PO_Lines.Quantity - (
+                                                        PO_Lines.Quantity - ISNULL(PO_LINES.Delivered,0) - (
                                                                                 select ISNULL(SUM(RE_Lines.Quantity),0) 
                                                                                 from RE_LINES 					
                                                                                     inner join RE_Main on RE_Main.PackSlipID = RE_LINES.PackSlipID 
