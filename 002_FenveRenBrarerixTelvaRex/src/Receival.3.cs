@@ -181,7 +181,7 @@ namespace FenveRen.Brarerix.TelvaRex
                     // lines that received IN_SOH rows.
                     if (!(curLine.JobCostingStage is object && curLine.JobCostingStage.RecID is object && curLine.JobCostingStage.RecID.Trim().Length > 0) || SystemSettings.ReceiveGoodsAgaintJobWIP == false)
                     {
-                        if (curLine.LineType == Line.ReceivalLineType.Inventory && curLine.PhysicalItem == true)
+                        if (curLine.LineType == Line.ReceivalLineType.Inventory && curLine.PhysicalItem == true && decimal.Compare(curLine.Quantity, decimal.Zero) > 0)
                         {
                             SQLCmd.Parameters["@InventoryID"].Value = curLine.InventoryID;
                             foreach (LineDetail curLineDetail in curLine.LineDetails)
