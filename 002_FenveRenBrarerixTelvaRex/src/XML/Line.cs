@@ -83,7 +83,7 @@ namespace FenveRen.Brarerix.TelvaRex.XML
         /// element.
         /// </summary>
         [XmlIgnore()]
-        public bool LineDetailsSpecified { get { return LineDetails.Count > 0; } }
+        public bool LineDetailsSpecified { get { return LineDetails != null && LineDetails.Count > 0; } }
         public bool UseSerialNo { get; set; }
         [XmlIgnore()]
         public bool UseSerialNoSpecified { get; set; }
