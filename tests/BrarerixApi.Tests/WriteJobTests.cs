@@ -100,6 +100,11 @@ namespace BrarerixApi.Tests
 
             var widget = Row("SELECT * FROM IN_StockTakeLineDetails WHERE LinkID = 'SOH-WIDGET-A01'");
             Assert.Equal(2m, widget.Dec("QtyNotFound"));
+
+            // A recount in two records (WIDGET has no expiry tracking): both are counted.
+            OnHost(h => h.Get<IStocktakeData>().ProcessData("ST3001", Submission(
+                "{ \"Lines\": [ { \"ItemCode\": \"WIDGET\", \"BaseQty\": 40, \"Location\": \"Stock/Main:A-01\", \"ExpiryDate\": \"2027-01-31T00:00:00\" }, { \"ItemCode\": \"WIDGET\", \"BaseQty\": 40, \"Location\": \"Stock/Main:A-01\" } ] }")));
+            Assert.Equal(20m, Row("SELECT * FROM IN_StockTakeLineDetails WHERE LinkID = 'SOH-WIDGET-A01'").Dec("QtyNotFound"));
         }
 
         [Theory]

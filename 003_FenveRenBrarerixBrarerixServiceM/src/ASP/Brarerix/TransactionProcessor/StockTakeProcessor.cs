@@ -173,11 +173,8 @@ namespace ASP.Brarerix.TransactionProcessor
         /// </summary>
         public static decimal ApplyQty(this MelriZa.DrateVex.StockTakeLineDetail sld, decimal qty)
         {
-            var qoh = sld.QtySOH + sld.QtyToAdd - sld.QtyToDelete;
-
-            // When the detail's net quantity already equals qty, the whole amount counts as
-            // absorbed and nothing is changed.
-            if (qoh == qty)
+            // With nothing to apply, nothing is absorbed and nothing is changed.
+            if (qty == 0)
             {
                 return qty;
             }
