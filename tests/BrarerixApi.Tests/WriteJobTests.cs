@@ -126,15 +126,23 @@ namespace BrarerixApi.Tests
             Assert.StartsWith("PutAway by Sam Picker", transfer.Str("Reference"));
         }
 
-        [Fact]
-        public void BinToBinTransferMovesTheBatch()
+        [Theory]
+        [InlineData("1.9")]
+        [InlineData("1.6")]
+        public void BinToBinTransferMovesTheBatch(string pluginVersion)
         {
+            Exec("UPDATE SY_Plugin SET Version = @v WHERE Name = 'REST API - DrateVex'", "@v", pluginVersion);
             OnHost(h => h.Get<ITransferData>().ProcessData("TRANSFER", Sample("transfer.json")));
 
             Assert.Equal(25m, Stock("GLUE", "A-02"));
             var moved = Row("SELECT * FROM IN_SOH WHERE InventoryID = 'IN-GLUE' AND BinLocationDesc = 'B-01'");
             Assert.Equal(5m, moved.Dec("QuantityLeft"));
             Assert.Equal("LOT-2611", moved.Str("SerialNo"));
+
+            // A serial-tracked item scanned with a batch number too moves under its serial.
+            OnHost(h => h.Get<ITransferData>().ProcessData("TRANSFER", Submission(
+                "{ \"Lines\": [ { \"OrderSysId\": \"TRANSACTION_RESULT\", \"ItemCode\": \"SCANNER\", \"BaseQty\": 1, \"Location\": \"Stock/Main:A-02\", \"DestinationLocation\": \"Stock/Main:B-01\", \"SerialNo\": \"SN-1001\", \"BatchNo\": \"LOT-2611\" } ] }")));
+            Assert.Equal("SN-1001", Row("SELECT * FROM IN_SOH WHERE InventoryID = 'IN-SCANNER' AND BinLocationDesc = 'B-01'").Str("SerialNo"));
         }
 
         [Fact]

@@ -135,9 +135,9 @@ namespace ASP.Brarerix.TransactionProcessor
                                 if (!String.IsNullOrWhiteSpace(pickLine.SerialNo))
                                     batchSerial = pickLine.SerialNo;
 
-                                // Unlike the serial lookup above, the batch number wins here when
-                                // both are set.
-                                if (!String.IsNullOrWhiteSpace(pickLine.BatchNo))
+                                // For serial-tracked items the serial wins, as in the lookup above;
+                                // otherwise the batch number wins when both are set.
+                                if (!String.IsNullOrWhiteSpace(pickLine.BatchNo) && (itemDetails.UseSerialNo != true || String.IsNullOrWhiteSpace(pickLine.SerialNo)))
                                     batchSerial = pickLine.BatchNo;
 
 
