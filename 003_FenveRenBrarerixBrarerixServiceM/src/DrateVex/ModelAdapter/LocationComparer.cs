@@ -15,12 +15,12 @@ namespace DrateVex.ModelAdapter
         }
 
         /// <summary>
-        /// The hash is case-sensitive while Equals is not, so codes that differ only in case may
-        /// hash apart; obj must not be null.
+        /// The hash ignores case, matching Equals, so codes that differ only in case hash alike;
+        /// obj must not be null.
         /// </summary>
         public int GetHashCode(LocationMaster obj)
         {
-            return (obj.Location??"").GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(obj.Location??"");
         }
     }
 }
