@@ -40,7 +40,7 @@ namespace RenbeRo
                 {
                     continue;
                 }
-                if ((targetProperty.GetSetMethod().Attributes & MethodAttributes.Static) != 0)
+                if ((targetProperty.GetSetMethod(true).Attributes & MethodAttributes.Static) != 0)
                 {
                     continue;
                 }
