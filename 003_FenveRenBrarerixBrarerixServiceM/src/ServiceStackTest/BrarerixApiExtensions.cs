@@ -12,7 +12,7 @@ namespace ServiceStackTest
         public static void ResetQty(this IN_StockTakeLineDetails details)
         {
             details.QtyAdded = 0;
-            details.QtyNotFound = details.QtyNotFound + details.QtyFound;
+            details.QtyNotFound = (details.QtyNotFound ?? 0) + (details.QtyFound ?? 0);
             details.QtyFound = 0;
         }
 
@@ -30,7 +30,7 @@ namespace ServiceStackTest
             decimal qtyApplied = Math.Min(details.QtyNotFound ?? 0, qtyToAdd);
 
             details.QtyNotFound -= qtyApplied;
-            details.QtyFound += qtyApplied;
+            details.QtyFound = (details.QtyFound ?? 0) + qtyApplied;
             
             qtyToAdd = qtyToAdd - qtyApplied;
 
