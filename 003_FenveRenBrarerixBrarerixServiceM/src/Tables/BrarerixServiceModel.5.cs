@@ -9,10 +9,9 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
     {
         public JB_EstimateLabourLines()
         {
-            // The discard assignment only gives RowHash a zero-length array, so a new row never
-            // carries a null hash even though the property is marked Required. The discard has no
-            // other effect.
-            _ = RowHash = new byte[0];
+            // RowHash starts as a zero-length array, so a new row never carries a null hash even
+            // though the property is marked Required.
+            RowHash = new byte[0];
         }
 
         [ServiceStack.DataAnnotations.Required]
@@ -87,36 +86,36 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
             // Every Between and In array starts empty rather than null, so code that reads the
             // query can take Length without a null check. An empty array holds no bounds or
             // values, and a caller that replaces one with null undoes this guarantee.
-            _ = RecIDBetween ?? (RecIDBetween = new string[0]);
-            _ = RecIDIn ?? (RecIDIn = new string[0]);
-            _ = JB_JobStages_RecIDBetween ?? (JB_JobStages_RecIDBetween = new string[0]);
-            _ = JB_JobStages_RecIDIn ?? (JB_JobStages_RecIDIn = new string[0]);
-            _ = JB_Staff_RecIDBetween ?? (JB_Staff_RecIDBetween = new string[0]);
-            _ = JB_Staff_RecIDIn ?? (JB_Staff_RecIDIn = new string[0]);
+            RecIDBetween = new string[0];
+            RecIDIn = new string[0];
+            JB_JobStages_RecIDBetween = new string[0];
+            JB_JobStages_RecIDIn = new string[0];
+            JB_Staff_RecIDBetween = new string[0];
+            JB_Staff_RecIDIn = new string[0];
             // DateTime, decimal and int ranges use arrays of the non-nullable type, so every
             // element is a real value. A range is read as its first and second elements, for
             // example QuantityBetween of {2, 5}.
-            _ = TransactionDateBetween ?? (TransactionDateBetween = new System.DateTime[0]);
-            _ = TransactionDateIn ?? (TransactionDateIn = new System.DateTime[0]);
-            _ = QuantityBetween ?? (QuantityBetween = new decimal[0]);
-            _ = QuantityIn ?? (QuantityIn = new decimal[0]);
-            _ = UnitCostBetween ?? (UnitCostBetween = new decimal[0]);
-            _ = UnitCostIn ?? (UnitCostIn = new decimal[0]);
-            _ = UnitChargeBetween ?? (UnitChargeBetween = new decimal[0]);
-            _ = UnitChargeIn ?? (UnitChargeIn = new decimal[0]);
-            _ = RemarkBetween ?? (RemarkBetween = new string[0]);
-            _ = RemarkIn ?? (RemarkIn = new string[0]);
-            _ = LastSavedDateTimeBetween ?? (LastSavedDateTimeBetween = new System.DateTime[0]);
-            _ = LastSavedDateTimeIn ?? (LastSavedDateTimeIn = new System.DateTime[0]);
-            _ = HR_Staff_RecIDBetween ?? (HR_Staff_RecIDBetween = new string[0]);
-            _ = HR_Staff_RecIDIn ?? (HR_Staff_RecIDIn = new string[0]);
+            TransactionDateBetween = new System.DateTime[0];
+            TransactionDateIn = new System.DateTime[0];
+            QuantityBetween = new decimal[0];
+            QuantityIn = new decimal[0];
+            UnitCostBetween = new decimal[0];
+            UnitCostIn = new decimal[0];
+            UnitChargeBetween = new decimal[0];
+            UnitChargeIn = new decimal[0];
+            RemarkBetween = new string[0];
+            RemarkIn = new string[0];
+            LastSavedDateTimeBetween = new System.DateTime[0];
+            LastSavedDateTimeIn = new System.DateTime[0];
+            HR_Staff_RecIDBetween = new string[0];
+            HR_Staff_RecIDIn = new string[0];
             // Unlike the other columns, RowHash has only this one array property and no Between,
             // In or comparison variants, so a byte array is the only way this query filters on it.
-            _ = RowHash ?? (RowHash = new byte[0]);
-            _ = UnitsBetween ?? (UnitsBetween = new string[0]);
-            _ = UnitsIn ?? (UnitsIn = new string[0]);
-            _ = JB_EstimateLines_RecIDBetween ?? (JB_EstimateLines_RecIDBetween = new string[0]);
-            _ = JB_EstimateLines_RecIDIn ?? (JB_EstimateLines_RecIDIn = new string[0]);
+            RowHash = new byte[0];
+            UnitsBetween = new string[0];
+            UnitsIn = new string[0];
+            JB_EstimateLines_RecIDBetween = new string[0];
+            JB_EstimateLines_RecIDIn = new string[0];
         }
 
         /// <summary>
@@ -341,12 +340,12 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
         /// </summary>
         public JB_EstimateLinesQuery()
         {
-            _ = RecIDBetween ?? (RecIDBetween = new string[0]);
-            _ = RecIDIn ?? (RecIDIn = new string[0]);
-            _ = ItemNoBetween ?? (ItemNoBetween = new int[0]);
-            _ = ItemNoIn ?? (ItemNoIn = new int[0]);
-            _ = JB_Estimates_RecIDBetween ?? (JB_Estimates_RecIDBetween = new string[0]);
-            _ = JB_Estimates_RecIDIn ?? (JB_Estimates_RecIDIn = new string[0]);
+            RecIDBetween = new string[0];
+            RecIDIn = new string[0];
+            ItemNoBetween = new int[0];
+            ItemNoIn = new int[0];
+            JB_Estimates_RecIDBetween = new string[0];
+            JB_Estimates_RecIDIn = new string[0];
         }
 
         public virtual string RecID { get; set; }
@@ -447,20 +446,20 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
         /// </summary>
         public JB_EstimateNotesQuery()
         {
-            _ = RecIDBetween ?? (RecIDBetween = new string[0]);
-            _ = RecIDIn ?? (RecIDIn = new string[0]);
-            _ = JB_Estimate_RecIDBetween ?? (JB_Estimate_RecIDBetween = new string[0]);
-            _ = JB_Estimate_RecIDIn ?? (JB_Estimate_RecIDIn = new string[0]);
-            _ = NoteTypeIDBetween ?? (NoteTypeIDBetween = new string[0]);
-            _ = NoteTypeIDIn ?? (NoteTypeIDIn = new string[0]);
-            _ = LastSavedDateTimeBetween ?? (LastSavedDateTimeBetween = new System.DateTime[0]);
-            _ = LastSavedDateTimeIn ?? (LastSavedDateTimeIn = new System.DateTime[0]);
-            _ = LastSavedByStaffIDBetween ?? (LastSavedByStaffIDBetween = new string[0]);
-            _ = LastSavedByStaffIDIn ?? (LastSavedByStaffIDIn = new string[0]);
-            _ = NoteTextBetween ?? (NoteTextBetween = new string[0]);
-            _ = NoteTextIn ?? (NoteTextIn = new string[0]);
-            _ = ItemNoBetween ?? (ItemNoBetween = new int[0]);
-            _ = ItemNoIn ?? (ItemNoIn = new int[0]);
+            RecIDBetween = new string[0];
+            RecIDIn = new string[0];
+            JB_Estimate_RecIDBetween = new string[0];
+            JB_Estimate_RecIDIn = new string[0];
+            NoteTypeIDBetween = new string[0];
+            NoteTypeIDIn = new string[0];
+            LastSavedDateTimeBetween = new System.DateTime[0];
+            LastSavedDateTimeIn = new System.DateTime[0];
+            LastSavedByStaffIDBetween = new string[0];
+            LastSavedByStaffIDIn = new string[0];
+            NoteTextBetween = new string[0];
+            NoteTextIn = new string[0];
+            ItemNoBetween = new int[0];
+            ItemNoIn = new int[0];
         }
 
         public virtual string RecID { get; set; }
@@ -576,7 +575,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
         {
             // This gives RowHash a zero-length array so that it is never null on a new instance,
             // as in the labour line type.
-            _ = RowHash = new byte[0];
+            RowHash = new byte[0];
         }
 
         [ServiceStack.DataAnnotations.Required]
