@@ -39,7 +39,7 @@ namespace DrateVexHost
         /// </summary>
         public T Get<T>() where T : class
         {
-            return (T)(object)Plugin.GetInterface(typeof(T));
+            return (T)Plugin.GetInterface(typeof(T));
         }
     }
 }
