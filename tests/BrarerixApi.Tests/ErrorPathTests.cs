@@ -23,7 +23,7 @@ namespace BrarerixApi.Tests
             s.CustomSettings["RenbeRoServerLoginPassword"] = "wrong";
             var e = Transfer(s);
             Assert.Contains("Invalid UserName or Password", e.Message);
-            Assert.Equal(5m, Stock("GLUE", "A-02") - 25m);
+            Assert.Equal(30m, Stock("GLUE", "A-02"));
         }
 
         [Fact]
