@@ -1,5 +1,5 @@
 // Stand-in for the ERP's self-hosted REST API service: the program. Without arguments it reads
-// BrarerixAPISelfHostedService.exe.config beside the executable and serves until Enter or Ctrl+C.
+// BrarerixAPISelfHostedService.exe.config beside the executable and serves until Ctrl+C or process exit.
 using System;
 using System.IO;
 using System.Linq;
