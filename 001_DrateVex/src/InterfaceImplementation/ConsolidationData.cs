@@ -133,11 +133,11 @@ namespace DrateVex.InterfaceImplementation
                     if (p.ContainsKey(key) && p[key] > 0 && line.RequiredQty > 0)
                     {
                         var currentConsolidation = ct.GetConsolidatedQty(line.OrderNumber, line.LineCode, line.Warehouse);
-                        var avaliable = p[key];
+                        var available = p[key];
                         // The quantity consolidated is capped by what is still needed and by what
                         // was picked. Example: required 10, already 4, picked 8 gives 6, leaving 2
                         // for the next order.
-                        var consolidationQty = Math.Min(line.RequiredQty - currentConsolidation, avaliable);
+                        var consolidationQty = Math.Min(line.RequiredQty - currentConsolidation, available);
                         if (consolidationQty <= 0)
                         {
                             continue;
@@ -146,7 +146,7 @@ namespace DrateVex.InterfaceImplementation
                         ct.AddConsolidatedQty(line.OrderNumber, line.LineCode, line.Warehouse, consolidationQty);
                         // Lowering the remaining picked quantity stops one pick from being counted
                         // against several orders.
-                        p[key] = avaliable - consolidationQty;
+                        p[key] = available - consolidationQty;
                         ordersToUpdate[line.OrderNumber] = "";
                     }
                 }

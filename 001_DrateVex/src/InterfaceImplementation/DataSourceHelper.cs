@@ -39,20 +39,20 @@ namespace DrateVex.InterfaceImplementation
             var result = new List<T>();
 
             var defaultDataSourceTask = Plugin.CreateTask(() => { result1 = doFunc(DataSource.Default); });
-            var seconsDataSourceTask = Plugin.CreateTask(() => { result2 = doFunc(DataSource.Second); });
+            var secondDataSourceTask = Plugin.CreateTask(() => { result2 = doFunc(DataSource.Second); });
 
             // Both tasks are awaited before the faults are checked. If both fail, only the Default
             // source's exception is rethrown.
-            Task.WaitAll(defaultDataSourceTask, seconsDataSourceTask);
+            Task.WaitAll(defaultDataSourceTask, secondDataSourceTask);
 
             if (defaultDataSourceTask.Exception != null)
             {
                 throw defaultDataSourceTask.Exception;
             }
 
-            if (seconsDataSourceTask.Exception != null)
+            if (secondDataSourceTask.Exception != null)
             {
-                throw seconsDataSourceTask.Exception;
+                throw secondDataSourceTask.Exception;
             }
 
             if (removeDuplicates != null)

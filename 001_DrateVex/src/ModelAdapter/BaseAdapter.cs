@@ -61,7 +61,7 @@ namespace DrateVex.ModelAdapter
         /// Turns the trimmed text into a double taken from the first 8 bytes of its SHA1 hash. A
         /// null value hashes the same as "", and the result can be NaN.
         /// </summary>
-        protected double GetHasedString(DbDataReader reader, string fieldName)
+        protected double GetHashedString(DbDataReader reader, string fieldName)
         {
 
             var s = ReadString(reader, fieldName) ?? "";
@@ -97,7 +97,7 @@ namespace DrateVex.ModelAdapter
        }
             
 
-        protected void TransalteLabels(IList<LineTransaction> lines)
+        protected void TranslateLabels(IList<LineTransaction> lines)
         {
             foreach (var line in lines)
             {
@@ -160,19 +160,19 @@ namespace DrateVex.ModelAdapter
         /// sum of the string hash codes, so it is only stable while the runtime's string hashing is
         /// stable, and the sort does not change the sum.
         /// </summary>
-        public string GetDBIndentifier()
+        public string GetDBIdentifier()
         {
             if (dbIdentifiers.ContainsKey(DrateVex.Plugin.Settings.ConnectionString)) return dbIdentifiers[DrateVex.Plugin.Settings.ConnectionString];
 
-            List<string> phisicalWarehouses = new List<string>();
+            List<string> physicalWarehouses = new List<string>();
 
             RunSql("SELECT [IN_PhysicalID] FROM [IN_Physical]", new DbParameter[] { },
-                a => { phisicalWarehouses.Add(ReadString(a, "IN_PhysicalID").Trim()); });
+                a => { physicalWarehouses.Add(ReadString(a, "IN_PhysicalID").Trim()); });
 
-            phisicalWarehouses.Sort();
+            physicalWarehouses.Sort();
 
             dbIdentifiers[DrateVex.Plugin.Settings.ConnectionString] =
-                phisicalWarehouses.Sum(t => (long)t.GetHashCode()).ToString();
+                physicalWarehouses.Sum(t => (long)t.GetHashCode()).ToString();
 
             return dbIdentifiers[DrateVex.Plugin.Settings.ConnectionString];
         }
@@ -401,7 +401,7 @@ namespace DrateVex.ModelAdapter
                     var restUser = DrateVex.Plugin.GetCustomSetting(DrateVex.Plugin.PluginSettings.RenbeRoServerLoginUserName);
                     var restPassword = DrateVex.Plugin.GetCustomSetting(DrateVex.Plugin.PluginSettings.RenbeRoServerLoginPassword);
 
-                    processor.Initialise(restUrl, restUser, restPassword, GetDBIndentifier());
+                    processor.Initialise(restUrl, restUser, restPassword, GetDBIdentifier());
                     processor.Process(database, DrateVex.Plugin.DeviceInfo.Operator.UserName, order, lines, metadata);
                 }
                 catch (Exception ex)

@@ -412,7 +412,7 @@ order by $SORT$
             // changed when one was passed.
             metadata = metadata ?? new Dictionary<string, string>();
             metadata["DrateVexRestApiPluginVersion"] = restApiPlugin.GetVersion().ToString();
-            TransalteLabels(lines);
+            TranslateLabels(lines);
 
             // A missing setting is sent as an empty string, not left out.
             metadata["ASP-DISPATCH-SetIncompletedOrderAsPicked"] =

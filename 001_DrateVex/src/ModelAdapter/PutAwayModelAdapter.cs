@@ -83,7 +83,7 @@ namespace DrateVex.ModelAdapter
 
             metadata["DrateVexRestApiPluginVersion"] =  PluginInfo.GetVersion().ToString();
                                     
-            TransalteLabels(lines);
+            TranslateLabels(lines);
 
             // The request id is not unique. It is built from the operator's display name.
             ProcessRequest("PUTAWAY", "PutAway by " + DeviceInfo.Operator.DisplayName, lines, metadata);

@@ -184,7 +184,7 @@ namespace DrateVex.ModelAdapter
 
             // Labels are translated before the request is built, so the ERP receives the
             // translated text.
-            TransalteLabels(lines);
+            TranslateLabels(lines);
             metadata["GRNActivation"] = (GetCustomSetting(PluginSettings.Receive_GRN_Activation) ?? "").Trim();
             
 

@@ -22,7 +22,7 @@ namespace DrateVex.ModelAdapter
 
             metadata["DrateVexRestApiPluginVersion"] =  PluginInfo.GetVersion().ToString();
                                     
-            TransalteLabels(lines);
+            TranslateLabels(lines);
 
             ProcessRequest("STOCKADJUST", "StockAdjust by " + DeviceInfo.Operator.DisplayName, lines, metadata);
         }

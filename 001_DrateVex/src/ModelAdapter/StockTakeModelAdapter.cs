@@ -174,7 +174,7 @@ namespace DrateVex.ModelAdapter
             metadata = metadata ?? new Dictionary<string, string>();
             metadata["DrateVexRestApiPluginVersion"] = plugin.GetVersion().ToString();
             // Labels are translated before sending so the request carries the translated text.
-            TransalteLabels(lines);
+            TranslateLabels(lines);
             ProcessRequest("STOCKTAKE", stocktake, lines, metadata);
         }
 

@@ -19,7 +19,7 @@ namespace DrateVex.ModelAdapter
             metadata = metadata ?? new Dictionary<string, string>();
             metadata["DrateVexRestApiPluginVersion"] = plugin.GetVersion().ToString();
 
-            TransalteLabels(lines);
+            TranslateLabels(lines);
 
             // The reference names the current device operator. The order type is fixed to
             // TRANSFER.
@@ -38,7 +38,7 @@ namespace DrateVex.ModelAdapter
             metadata = metadata ?? new Dictionary<string, string>();
             metadata["DrateVexRestApiPluginVersion"] = plugin.GetVersion().ToString();
 
-            TransalteLabels(lines);
+            TranslateLabels(lines);
 
             ProcessRequest(order, reference, lines, metadata);
         }

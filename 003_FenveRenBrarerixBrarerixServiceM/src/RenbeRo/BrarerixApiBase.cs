@@ -29,7 +29,7 @@ namespace RenbeRo
 
         protected ILog log;
 
-        bool authenticationInPrgress;
+        bool authenticationInProgress;
 
         public BrarerixApiBase()
         {
@@ -70,12 +70,12 @@ namespace RenbeRo
         /// </summary>
         private void AuthenticateMe()
         {
-            if (authenticationInPrgress)
+            if (authenticationInProgress)
                 return;
             try
             {
                 var time = Log("Authenticating", this);
-                authenticationInPrgress = true;
+                authenticationInProgress = true;
                 var resp = Client.Send<AuthenticateResponse>("GET", "/auth", new { UserName = Client.UserName, Password = Client.Password });
                 Client.SetSessionId(resp.SessionId);
                 LoggedInUser = resp;
@@ -93,7 +93,7 @@ namespace RenbeRo
             finally
             {
                 // Cleared on failure too, so a later call can try to sign in again.
-                authenticationInPrgress = false;
+                authenticationInProgress = false;
             }
         }
 

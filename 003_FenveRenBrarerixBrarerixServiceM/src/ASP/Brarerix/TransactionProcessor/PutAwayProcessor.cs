@@ -68,7 +68,7 @@ namespace ASP.Brarerix.TransactionProcessor
 
             // Keyed by SOH LinkID, this counts quantity already taken from each stock record
             // across all groups. Without it, two lines could claim the same stock twice.
-            Dictionary<string, decimal> binAlloactions = new Dictionary<string, decimal>();
+            Dictionary<string, decimal> binAllocations = new Dictionary<string, decimal>();
 
             // Lines are grouped by warehouse and item, and each group becomes one stock transfer
             // posted on its own. A later failure leaves earlier transfers posted.
@@ -95,7 +95,7 @@ namespace ASP.Brarerix.TransactionProcessor
                                        };
 
 				// The SOH list is read once per group, so quantities reflect the stock before this
-				// batch; binAlloactions covers what this run has already taken.
+				// batch; binAllocations covers what this run has already taken.
 				IN_Main inventory = Api.FindItemByPartNo(group.Key.ItemCode);
 
                 List<IN_SOH> sohs = Api.GetItemInventory(inventory.InventoryID, logicalWarehouse.IN_LogicalID);
@@ -121,9 +121,9 @@ namespace ASP.Brarerix.TransactionProcessor
 
                         decimal quantityAlreadyAllocatedInThisTransfer = 0;
 
-                        if (binAlloactions.ContainsKey(fromSno.LinkID))
+                        if (binAllocations.ContainsKey(fromSno.LinkID))
                         {
-                            quantityAlreadyAllocatedInThisTransfer = binAlloactions[fromSno.LinkID];
+                            quantityAlreadyAllocatedInThisTransfer = binAllocations[fromSno.LinkID];
                         }
 
                         // Takes the smaller of the remaining need and the stock still free. For
@@ -166,13 +166,13 @@ namespace ASP.Brarerix.TransactionProcessor
 						stockTransfer.Lines.Add(lineTransfer);
 
                         // update the record as allocated for the bin
-                        if (binAlloactions.ContainsKey(fromSno.LinkID))
+                        if (binAllocations.ContainsKey(fromSno.LinkID))
                         {
-                            binAlloactions[fromSno.LinkID] += q;
+                            binAllocations[fromSno.LinkID] += q;
                         }
                         else
                         {
-                            binAlloactions[fromSno.LinkID] = q;
+                            binAllocations[fromSno.LinkID] = q;
                         }
 
                         remaining -= q;
