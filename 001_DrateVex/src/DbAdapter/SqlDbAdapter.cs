@@ -26,7 +26,7 @@ namespace DrateVex.DbAdapter
         /// across all instances, and the thread that took it in StartTransaction must be the one
         /// that commits or cancels.
         /// </summary>
-        private static Mutex m = new Mutex();
+        private static Mutex transactionMutex = new Mutex();
         public string ConnectionString { get; set; }
 
         public string UserName { get; internal set; }
@@ -123,12 +123,12 @@ namespace DrateVex.DbAdapter
 
         private void Lock()
         {
-            m.WaitOne();
+            transactionMutex.WaitOne();
         }
 
         private void ReleaseLock()
         {
-            m.ReleaseMutex();
+            transactionMutex.ReleaseMutex();
         }
 
         private DbTransaction _transaction;
@@ -417,7 +417,7 @@ namespace DrateVex.DbAdapter
                 // Columns are matched to properties by name with case ignored, including
                 // properties that have no [Column] mark; columns with no matching property are
                 // skipped.
-                Dictionary<string, System.Reflection.PropertyInfo> pp =
+                Dictionary<string, System.Reflection.PropertyInfo> propertiesByName =
                     typeof(T).GetProperties().ToDictionary(p => p.Name.ToUpper());
 
                 while (rd.Read())
@@ -425,9 +425,9 @@ namespace DrateVex.DbAdapter
                     var item = new T();
                     for (var i = 0; i < rd.FieldCount; i++)
                     {
-                        if (pp.ContainsKey(rd.GetName(i).ToUpper()))
+                        if (propertiesByName.ContainsKey(rd.GetName(i).ToUpper()))
                         {
-                            var p = pp[rd.GetName(i).ToUpper()];
+                            var p = propertiesByName[rd.GetName(i).ToUpper()];
                             var value = rd.GetValue(i);
                             // For a database null the property is set to null and then set again
                             // with DBNull. If that throws, the fallback ChangeType call fails too,

@@ -104,7 +104,7 @@ namespace DrateVex.InterfaceImplementation
 
                 // Picked base quantities are summed per "site:item". This key must match the
                 // Warehouse:LineCode key built below.
-                var p = picks.GroupBy(t => LocationHelper.ExtractSite(t.Location) + ":" + t.ItemCode).ToDictionary(
+                var pickedQtyByKey = picks.GroupBy(t => LocationHelper.ExtractSite(t.Location) + ":" + t.ItemCode).ToDictionary(
                     t => t.Key, t => (double)t.Sum(a => a.BaseQty));
 
                 var ct = Plugin.HostResolver.GetService(typeof(IConsolidationTracking)) as IConsolidationTracking;
@@ -130,10 +130,10 @@ namespace DrateVex.InterfaceImplementation
                 {
                     var key = line.Warehouse + ":" + line.LineCode;
 
-                    if (p.ContainsKey(key) && p[key] > 0 && line.RequiredQty > 0)
+                    if (pickedQtyByKey.ContainsKey(key) && pickedQtyByKey[key] > 0 && line.RequiredQty > 0)
                     {
                         var currentConsolidation = ct.GetConsolidatedQty(line.OrderNumber, line.LineCode, line.Warehouse);
-                        var available = p[key];
+                        var available = pickedQtyByKey[key];
                         // The quantity consolidated is capped by what is still needed and by what
                         // was picked. Example: required 10, already 4, picked 8 gives 6, leaving 2
                         // for the next order.
@@ -146,7 +146,7 @@ namespace DrateVex.InterfaceImplementation
                         ct.AddConsolidatedQty(line.OrderNumber, line.LineCode, line.Warehouse, consolidationQty);
                         // Lowering the remaining picked quantity stops one pick from being counted
                         // against several orders.
-                        p[key] = available - consolidationQty;
+                        pickedQtyByKey[key] = available - consolidationQty;
                         ordersToUpdate[line.OrderNumber] = "";
                     }
                 }

@@ -37,9 +37,9 @@ namespace DrateVex.InterfaceImplementation
                 picks = DecombinePicks(order,picks);
             }
 
-            ReceiveModelAdapter ratr = new ReceiveModelAdapter();
+            ReceiveModelAdapter receiveAdapter = new ReceiveModelAdapter();
 
-            ratr.ProcessPickings(order, picks, metadata ?? new Dictionary<string, string>());
+            receiveAdapter.ProcessPickings(order, picks, metadata ?? new Dictionary<string, string>());
         }
 
         /// <summary>
@@ -58,14 +58,12 @@ namespace DrateVex.InterfaceImplementation
             //The order might have changed since the last time we saw it. (User told to take more lines later)
             //Get the lines in the order again.
 
-            var lines1 = GetOrderLines(order);
+            var orderLines = GetOrderLines(order);
 
             //Get the line and store the remaining qty. The remaining qty is how much we still would allow to receive.
             //If this number is <= 0 then we cannot allow receival anymore.
 
-            var outstandingQty = lines1.Select(t => new {LineId = t.LineId, Remaining = t.RemainingQty, ReceivedQty = 0d}).ToDictionary(t => t.LineId, t => t.Remaining ?? 0);
-
-            var lineIdsByItemCode = lines1.ToLookup(t => t.LineId);
+            var outstandingQty = orderLines.Select(t => new {LineId = t.LineId, Remaining = t.RemainingQty, ReceivedQty = 0d}).ToDictionary(t => t.LineId, t => t.Remaining ?? 0);
 
             //We have to take the next order cause the other one doesn't accept more.
          
@@ -76,7 +74,7 @@ namespace DrateVex.InterfaceImplementation
                 var toAllocate = pick.BaseQty;
 
                 // Candidate lines match on item code and on the warehouse derived from the pick.
-                var outstandingLinesForWarehouse = lines1.Where(t => t.LineCode == pick.ItemCode && t.Warehouse == LocationHelper.Warehouse(pick));
+                var outstandingLinesForWarehouse = orderLines.Where(t => t.LineCode == pick.ItemCode && t.Warehouse == LocationHelper.Warehouse(pick));
 
                 if (!outstandingLinesForWarehouse.Any())
                 {

@@ -181,14 +181,14 @@ namespace DrateVex.ModelAdapter
         /// The setting's value is written straight into the SQL text after SanitizeField, and an
         /// empty setting falls back to defaultValue, which by default is a SQL empty string.
         /// </summary>
-        protected void IncludeCustomField(ref string sql2,string nameinSql,DrateVex.Plugin.PluginSettings pluginSetting,string defaultValue= "''")
+        protected void IncludeCustomField(ref string sql,string nameinSql,DrateVex.Plugin.PluginSettings pluginSetting,string defaultValue= "''")
         {
             //custom field
-            var ucf = DrateVex.Plugin.GetCustomSetting(pluginSetting);
+            var customFieldValue = DrateVex.Plugin.GetCustomSetting(pluginSetting);
 
-            ucf = string.IsNullOrEmpty(ucf) ? defaultValue : SanitizeField(ucf);
+            customFieldValue = string.IsNullOrEmpty(customFieldValue) ? defaultValue : SanitizeField(customFieldValue);
 
-            sql2 = sql2.Replace(nameinSql, ucf);
+            sql = sql.Replace(nameinSql, customFieldValue);
 
         }
 
@@ -197,9 +197,9 @@ namespace DrateVex.ModelAdapter
             var conditions = new List<string>();
             for (int i = 0; i < values.Count(); i++)
             {
-                var pUpliftNotIn = CreateParameter(paramName+i.ToString(), values.ElementAt(i));
-                allParameters.Add(pUpliftNotIn);
-                conditions.Add(pUpliftNotIn.ParameterName);
+                var parameter = CreateParameter(paramName+i.ToString(), values.ElementAt(i));
+                allParameters.Add(parameter);
+                conditions.Add(parameter.ParameterName);
             }
             sql = sql.Replace("(" + paramName + ")", conditions.Count > 0 ? "(" + string.Join(",", conditions) + ")" : "('')");
         }
@@ -437,48 +437,48 @@ namespace DrateVex.ModelAdapter
         }
         internal static string CreateMultiSelectionOptionalFilter(string p, string[] values)
         {
-            var firstd = true;
-            var d = new StringBuilder();
+            var first = true;
+            var filter = new StringBuilder();
             if (values.Length == 0)
             {
                 // An empty value list adds no filter at all, whereas ApplyInParameter makes an
                 // empty list match nothing.
                 return "  ";
             }
-            d.Append(" AND  " + p + " IN (");
+            filter.Append(" AND  " + p + " IN (");
             foreach (var g in values)
             {
-                if (!firstd)
+                if (!first)
                 {
-                    d.Append(",");
+                    filter.Append(",");
                 }
-                d.Append(SafeSqlLiteral(g));
-                firstd = false;
+                filter.Append(SafeSqlLiteral(g));
+                first = false;
             }
-            d.Append(") ");
-            return d.ToString();
+            filter.Append(") ");
+            return filter.ToString();
         }
 
         internal static string CreateMultiSelectionOptionalFilter(string p, IEnumerable<int> values)
         {
-            var firstd = true;
-            var d = new StringBuilder();
+            var first = true;
+            var filter = new StringBuilder();
             if (!values.Any())
             {
                 return "  ";
             }
-            d.Append(" AND  " + p + " IN (");
+            filter.Append(" AND  " + p + " IN (");
             foreach (var g in values)
             {
-                if (!firstd)
+                if (!first)
                 {
-                    d.Append(",");
+                    filter.Append(",");
                 }
-                d.Append(g.ToString());
-                firstd = false;
+                filter.Append(g.ToString());
+                first = false;
             }
-            d.Append(") ");
-            return d.ToString();
+            filter.Append(") ");
+            return filter.ToString();
         }
     }
 }

@@ -406,8 +406,8 @@ order by $SORT$
         internal void ProcessPickings(string fullorderid, IList<LineTransaction> lines,
             Dictionary<string, string> metadata)
         {
-            var hasInstalled = new BrarerixPluginModelAdapter();
-            var restApiPlugin = hasInstalled.GetRestApiPluginCheckIfExistsAndIsEnabled();
+            var pluginAdapter = new BrarerixPluginModelAdapter();
+            var restApiPlugin = pluginAdapter.GetRestApiPluginCheckIfExistsAndIsEnabled();
             // A null metadata argument gets a new dictionary, so the caller's dictionary is only
             // changed when one was passed.
             metadata = metadata ?? new Dictionary<string, string>();

@@ -77,22 +77,22 @@ namespace Brarerix.Plugin.ModelAdapter
         /// </summary>
         internal Plugin GetRestApiPluginCheckIfExistsAndIsEnabled()
         {
-            Plugin p = GetRenbeRoApiPlugin();
-            Plugin p2 = GetDratevexRestApiPlugin();
+            Plugin restApiPlugin = GetRenbeRoApiPlugin();
+            Plugin drateVexRestApiPlugin = GetDratevexRestApiPlugin();
 
-            if (p2 == null)
+            if (drateVexRestApiPlugin == null)
             {
                 throw new Exception(@"REST API - DrateVex plugin is missing. Please import the plugin from the following the location below and restart BrarerixAPI service.\n
                      C:\Program Files\ASP\DrateVex V2.3\BrarerixPlugins\Plugin REST API - DrateVex.xml");
             }
 
-            if (p == null)
+            if (restApiPlugin == null)
             {
                 throw new Exception("Brarerix's REST API plugin is missing. Please check brarerix installation.");
             }
-            // Both null checks above must stay first, because from here on p and p2 are
-            // dereferenced.
-            if (!p.IsEnabled && !p2.IsEnabled)
+            // Both null checks above must stay first, because from here on restApiPlugin and
+            // drateVexRestApiPlugin are dereferenced.
+            if (!restApiPlugin.IsEnabled && !drateVexRestApiPlugin.IsEnabled)
             {
                 throw new Exception(
                     "REST API and REST API-DrateVex plugins are not enabled. " + "\n" +
@@ -101,7 +101,7 @@ namespace Brarerix.Plugin.ModelAdapter
                     );
             }
 
-            if (!p.IsEnabled)
+            if (!restApiPlugin.IsEnabled)
             {
                     throw new Exception(
                     "REST API plugin is not enabled. " + "\n" +
@@ -110,7 +110,7 @@ namespace Brarerix.Plugin.ModelAdapter
                     );
             }
 
-            if (!p2.IsEnabled)
+            if (!drateVexRestApiPlugin.IsEnabled)
             {
                 throw new Exception(
                     "REST API - DrateVex plugin is not enabled. " + "\n" +
@@ -119,7 +119,7 @@ namespace Brarerix.Plugin.ModelAdapter
                     );
             }
 
-            return p2;
+            return drateVexRestApiPlugin;
         }
 
         /// <summary>

@@ -114,22 +114,22 @@ namespace ASP.Brarerix.TransactionProcessor
                     // positive one.
                     decimal remaining = Math.Abs((decimal)line.BaseQty);
 
-                    foreach (IN_SOH fromSno in fromSOHs)
+                    foreach (IN_SOH fromSoh in fromSOHs)
                     {
                         // sotck transfer will be a one-on-one line transfer with the concept not supported:
                         // in which more than one source batch lines goes to one destination.
 
                         decimal quantityAlreadyAllocatedInThisTransfer = 0;
 
-                        if (binAllocations.ContainsKey(fromSno.LinkID))
+                        if (binAllocations.ContainsKey(fromSoh.LinkID))
                         {
-                            quantityAlreadyAllocatedInThisTransfer = binAllocations[fromSno.LinkID];
+                            quantityAlreadyAllocatedInThisTransfer = binAllocations[fromSoh.LinkID];
                         }
 
                         // Takes the smaller of the remaining need and the stock still free. For
                         // example, QuantityLeft 10 with 4 already allocated and 8 needed gives 6,
                         // leaving 2 to take from the next record.
-                        decimal q = (fromSno.QuantityLeft.GetValueOrDefault() - quantityAlreadyAllocatedInThisTransfer) >= remaining ? remaining : (fromSno.QuantityLeft.GetValueOrDefault() - quantityAlreadyAllocatedInThisTransfer);
+                        decimal q = (fromSoh.QuantityLeft.GetValueOrDefault() - quantityAlreadyAllocatedInThisTransfer) >= remaining ? remaining : (fromSoh.QuantityLeft.GetValueOrDefault() - quantityAlreadyAllocatedInThisTransfer);
                         
                         // A record that is already fully allocated is skipped. An over-allocated
                         // one would give a negative q and is not skipped here.
@@ -151,28 +151,28 @@ namespace ASP.Brarerix.TransactionProcessor
 							FromInventoryPartNo = line.ItemCode,
 							FromInventoryRecID = inventory.InventoryID,
 							ToInventoryRecID = inventory.InventoryID,
-							FromInventoryLastCost = fromSno.LCostIn,
-							FromPartInventorySOHID = fromSno.LinkID,
+							FromInventoryLastCost = fromSoh.LCostIn,
+							FromPartInventorySOHID = fromSoh.LinkID,
 							TransferQuantity = q,
-							FromPartOriginalQuantity = fromSno.QuantityLeft,
+							FromPartOriginalQuantity = fromSoh.QuantityLeft,
 							ToPartExpiryDate = line.ExpiryDate ?? DateTime.Now,
 							FromPartBinLocation = fromLocation.Bin,
 							ToPartBinLocation = toLocation.Bin,
 							FromPartExpiryDate = line.ExpiryDate ?? DateTime.Now,
 							ToPartSerialNo = serial,
-							ToInventoryLastCost = fromSno.LCostIn
+							ToInventoryLastCost = fromSoh.LCostIn
 						};
 
 						stockTransfer.Lines.Add(lineTransfer);
 
                         // update the record as allocated for the bin
-                        if (binAllocations.ContainsKey(fromSno.LinkID))
+                        if (binAllocations.ContainsKey(fromSoh.LinkID))
                         {
-                            binAllocations[fromSno.LinkID] += q;
+                            binAllocations[fromSoh.LinkID] += q;
                         }
                         else
                         {
-                            binAllocations[fromSno.LinkID] = q;
+                            binAllocations[fromSoh.LinkID] = q;
                         }
 
                         remaining -= q;

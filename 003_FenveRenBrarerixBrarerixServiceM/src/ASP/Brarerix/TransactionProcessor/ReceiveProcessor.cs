@@ -19,7 +19,7 @@ namespace ASP.Brarerix.TransactionProcessor
         {
             // Caches bins already looked up in this call so each bin description hits the API at
             // most once; bins created further down are not added.
-            List<IN_BinLocationLookup> binCreations = new List<IN_BinLocationLookup>();
+            List<IN_BinLocationLookup> knownBins = new List<IN_BinLocationLookup>();
 
             PurchaseOrder purchaseOrder = Api.GetPurchaseOrder(order);
 
@@ -114,7 +114,7 @@ namespace ASP.Brarerix.TransactionProcessor
 
                     // The cache match ignores case and trims the cached description, but not the
                     // scanned one.
-                    IN_BinLocationLookup bin = binCreations.Where(t => string.Compare(t.Description?.Trim() ?? "", binDescription, true) == 0).FirstOrDefault();
+                    IN_BinLocationLookup bin = knownBins.Where(t => string.Compare(t.Description?.Trim() ?? "", binDescription, true) == 0).FirstOrDefault();
 
                     if (bin == null)
                     {
@@ -122,7 +122,7 @@ namespace ASP.Brarerix.TransactionProcessor
 
                         if (bin != null)
                         {
-                            binCreations.Add(bin);
+                            knownBins.Add(bin);
                         }
                     }
 

@@ -80,7 +80,7 @@ namespace ASP.Brarerix.TransactionProcessor
 
                 line.ChangeFlag = true;
 
-                var newRecords = groupedLine.GroupBy(t => new { PartNo = t.ItemCode, ExpiryDate = t.ExpiryDate, SerialNo = t.SerialNo, BatchID = t.BatchNo });
+                var newRecords = groupedLine.GroupBy(t => new { PartNo = t.ItemCode, ExpiryDate = t.ExpiryDate, SerialNo = t.SerialNo, BatchNo = t.BatchNo });
 
                 // Reset the QtyFound
                 line.LineDetails.ForEach(t => {
@@ -95,7 +95,7 @@ namespace ASP.Brarerix.TransactionProcessor
                     decimal qtyToAdd = (decimal)record.Sum(t => t.BaseQty);
                     // A batch number takes precedence; the serial number is used only when no
                     // batch is given.
-                    string serialBatch = String.IsNullOrEmpty(record.Key.BatchID) ? "" : record.Key.BatchID.Trim();
+                    string serialBatch = String.IsNullOrEmpty(record.Key.BatchNo) ? "" : record.Key.BatchNo.Trim();
 
                     if (String.IsNullOrEmpty(serialBatch) && !String.IsNullOrEmpty(record.Key.SerialNo))
                         serialBatch = record.Key.SerialNo.Trim();
