@@ -314,9 +314,7 @@ namespace DrateVex.DbAdapter
             }
 
 
-            var r = cmd.ExecuteReader();
-
-            return r;
+            return cmd.ExecuteReader();
 
         }
         public DataTable ReadIntoTable(string tablename, string sql, DbParameter[] dbParameter)

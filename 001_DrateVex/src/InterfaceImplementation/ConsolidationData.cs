@@ -105,7 +105,7 @@ namespace DrateVex.InterfaceImplementation
                 // Picked base quantities are summed per "site:item". This key must match the
                 // Warehouse:LineCode key built below.
                 var pickedQtyByKey = picks.GroupBy(t => LocationHelper.ExtractSite(t.Location) + ":" + t.ItemCode).ToDictionary(
-                    t => t.Key, t => (double)t.Sum(a => a.BaseQty));
+                    t => t.Key, t => t.Sum(a => a.BaseQty));
 
                 var ct = Plugin.HostResolver.GetService(typeof(IConsolidationTracking)) as IConsolidationTracking;
                 if (ct == null)

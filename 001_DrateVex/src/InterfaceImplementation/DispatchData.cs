@@ -160,8 +160,7 @@ namespace DrateVex.InterfaceImplementation
 
         public IGeneralData GetGeneralData(string order) 
         {
-            GeneralData generalData = new GeneralData();
-            return generalData;
+            return new GeneralData();
         }
 
         public void LockOrder(string order, string user)

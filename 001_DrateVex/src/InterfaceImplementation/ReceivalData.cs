@@ -161,9 +161,7 @@ namespace DrateVex.InterfaceImplementation
 
         public IGeneralData GetGeneralData(string order)
         {
-            GeneralData generalData = new GeneralData();
-
-            return generalData;
+            return new GeneralData();
         }
     }
 }

@@ -64,9 +64,7 @@ namespace DrateVex.InterfaceImplementation
 
         public IGeneralData GetGeneralData(string order) 
         {
-            GeneralData generalData = new GeneralData();
-
-            return generalData;
+            return new GeneralData();
         }
 
         /// <summary>

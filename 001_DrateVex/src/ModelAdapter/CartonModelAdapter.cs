@@ -27,10 +27,10 @@ namespace DrateVex.ModelAdapter
             var sum = 0;
             for (int i = val.Length; i > 0; i--)
             {
-                sum = sum + ((((int)val[i - 1]) - ((int)'0')) * mult);
+                sum = sum + ((val[i - 1] - '0') * mult);
                 mult = 4 - mult;
             }
-            return (char)(((1000 - sum) % 10) + (int)'0');
+            return (char)(((1000 - sum) % 10) + '0');
         }
 
         public DataTable GetOrderCartons(string order, int delivery)

@@ -151,8 +151,7 @@ namespace DrateVex.ModelAdapter
             sql = sql.Replace("$STATUSFILTER$",
                 CreateMultiSelectionOptionalFilter("SO_History.[Status]",
                     TranslateOrderHistoryStatus(Plugin.GetCustomSetting(Plugin.PluginSettings.ShowSalesOrdersWithTheFollowingStatus))));
-            var orderResult = DoMapping(sql, new DbParameter[] { }, new MapFunctionDelegate<DispatchHeader>(MapSalesDeliveryHeader));
-            return orderResult;
+            return DoMapping(sql, new DbParameter[] { }, new MapFunctionDelegate<DispatchHeader>(MapSalesDeliveryHeader));
         }
 
         /// <summary>
@@ -249,9 +248,8 @@ namespace DrateVex.ModelAdapter
             CreateMultiSelectionOptionalFilter("SO_History.[Status]",
                     TranslateOrderHistoryStatus(Plugin.GetCustomSetting(Plugin.PluginSettings.ShowSalesOrdersWithTheFollowingStatus))));
             // FirstOrDefault gives null rather than throwing when no row matches.
-            var orderResult = DoMapping(sql, new[] { CreateParameter("@order", order) },
+            return DoMapping(sql, new[] { CreateParameter("@order", order) },
                 new MapFunctionDelegate<DispatchHeader>(MapSalesDeliveryHeader)).FirstOrDefault();
-            return orderResult;
         }
 
         /// <summary>
@@ -393,8 +391,7 @@ order by $SORT$
             var parameters = new List<DbParameter>();
             IncludeCustomField(ref sql, "$SORT$", Plugin.PluginSettings.Dispatch_SortHeaders, "SO_Main.OrderNo");
             ApplyInParameter(parameters, ref sql, "@Orders", orderNumbers);
-            var list = DoMapping(sql, parameters.ToArray(), new MapFunctionDelegate<DispatchLine>(MapSalesDeliveryLines));
-            return list;
+            return DoMapping(sql, parameters.ToArray(), new MapFunctionDelegate<DispatchLine>(MapSalesDeliveryLines));
         }
 
 
@@ -431,8 +428,7 @@ order by $SORT$
         {
             try
             {
-                var otest = Plugin.HostResolver.GetService(typeof (IConsolidationTracking));
-                var ct = otest as IConsolidationTracking;
+                var ct = Plugin.HostResolver.GetService(typeof (IConsolidationTracking)) as IConsolidationTracking;
                 if(ct==null)
                     return;
 

@@ -72,7 +72,7 @@ namespace ASP.Brarerix.TransactionProcessor
                         {
                             // no line was return in the original list for this line, therefore, create it.
 
-                            var toAdd = new GoodsReceivedNoteLine()
+                            line = new GoodsReceivedNoteLine()
                             {
                                 OrderLineID = l.PurchaseOrderLineID.Trim(),
                                 QuantityOrdered = l.Quantity,
@@ -87,9 +87,7 @@ namespace ASP.Brarerix.TransactionProcessor
                                 CustomFieldValues = l.CustomFieldValues
                             };
 
-                            line = toAdd;
-
-                            grn.Lines.Add(toAdd);
+                            grn.Lines.Add(line);
                         }
                         break;
                     }
@@ -135,7 +133,7 @@ namespace ASP.Brarerix.TransactionProcessor
                     var lineDetail = new GoodsReceivedNoteLineDetail()
                     {
                         BinLocationDescription = bin != null ? bin.Description : null,
-                        ExpiryDate = detail.ExpiryDate != null ? detail.ExpiryDate : null,
+                        ExpiryDate = detail.ExpiryDate,
                         Quantity = (decimal)detail.BaseQty,
                         SerialNo = string.IsNullOrEmpty(detail.SerialNo) ? detail.BatchNo : detail.SerialNo,
                         BinLocationID = bin != null ? bin.INBinLookupID : null
