@@ -180,7 +180,7 @@ namespace DrateVex
             {
                 SectionTitle = "APPLICATION", 
                 DisplayOrder = 10.0f,
-                Group = "BRARERIX - Rest API Service Configuration used for database updates.",
+                Group = REST_GROUP,
                 Id = PluginSettings.RenbeRoServerBaseUrl,
                 DisplayName = "Server base URI:",
                 DefaultValue = "http://localhost:4123/",
@@ -196,7 +196,7 @@ namespace DrateVex
                 SectionTitle = "APPLICATION", 
                 DefaultValue = "Admin",
                 DisplayOrder = 10.1f,
-                Group = "BRARERIX - Rest API Service Configuration used for database updates.",
+                Group = REST_GROUP,
                 Id = PluginSettings.RenbeRoServerLoginUserName,
                 DisplayName = "User Name:"
             },
@@ -205,7 +205,7 @@ namespace DrateVex
                 SectionTitle = "APPLICATION", 
                 DefaultValue = "password",
                 DisplayOrder = 10.2f,
-                Group = "BRARERIX - Rest API Service Configuration used for database updates.",
+                Group = REST_GROUP,
                 IsPassword = true,
                 Id = PluginSettings.RenbeRoServerLoginPassword,
                 DisplayName = "Password:"

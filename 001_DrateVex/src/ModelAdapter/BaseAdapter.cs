@@ -103,8 +103,8 @@ namespace DrateVex.ModelAdapter
             {
                 // "[NO ID]" is the placeholder label for an item without a serial or batch, so it
                 // is stored as empty.
-                if (line.SerialNo == "[NO ID]") line.SerialNo = "";
-                if (line.BatchNo == "[NO ID]") line.BatchNo = "";
+                if (line.SerialNo == InventoryModelAdapter.NoIdLabel) line.SerialNo = "";
+                if (line.BatchNo == InventoryModelAdapter.NoIdLabel) line.BatchNo = "";
 
 
                 if (!string.IsNullOrEmpty(line.Location))

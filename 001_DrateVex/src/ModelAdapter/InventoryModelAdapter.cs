@@ -347,11 +347,11 @@ namespace DrateVex.ModelAdapter
             string bin = lm.GetBin();
             // The bin placeholder text is turned into an empty string, so the query can compare it
             // against ISNULL(BinNumber,'') and match rows whose bin is null or empty.
-            bin = "<<No Bin Name>>" == bin ? "" : bin;
+            bin = Location.DefaultLocation == bin ? "" : bin;
             // A second bin value also matches rows that store the placeholder text itself. For
             // example, bin "" gives @l = "" and @l2 = "<<No Bin Name>>", while bin "A1" gives "A1"
             // for both.
-            string bin2 = bin == "" ? "<<No Bin Name>>" : bin;
+            string bin2 = bin == "" ? Location.DefaultLocation : bin;
 
             return DoMapping<Inventory>(sql, new DbParameter[] { 
                 CreateParameter("@w", lm.GetSite()),

@@ -83,7 +83,7 @@ namespace DrateVex.ModelAdapter
             {                
                 // Each site gets a "<<No Bin Name>>" location so stock held without a bin can
                 // still be scanned at that site.
-                var noNameLocation = LocationHelper.MakeLocation(siteName, "<<No Bin Name>>");
+                var noNameLocation = LocationHelper.MakeLocation(siteName, Location.DefaultLocation);
 
                 // This is only added when the query has not already produced a bin with that name
                 // for the site.

@@ -13,7 +13,7 @@ namespace RenbeRo.Processors
             string version;
             // Without a version in the metadata nothing is done, so callers that send no version
             // never get bins updated.
-            if (metadata == null || !metadata.TryGetValue("DrateVexRestApiPluginVersion", out version) || string.IsNullOrEmpty(version))
+            if (metadata == null || !metadata.TryGetValue(MetaDataOptions.DrateVexRestApiPluginVersion, out version) || string.IsNullOrEmpty(version))
                 return;
     
             // we don't know about the consolidations in plugins older than 1.9!!
@@ -21,7 +21,7 @@ namespace RenbeRo.Processors
                 return;
 
             // do it.
-            Api.UpdateSalesOrderBin(metadata["DrateVexConsolidationOrder"], metadata["DrateVexConsolidationBins"]);
+            Api.UpdateSalesOrderBin(metadata[MetaDataOptions.DrateVexConsolidationOrder], metadata[MetaDataOptions.DrateVexConsolidationBins]);
         }
     }
 }

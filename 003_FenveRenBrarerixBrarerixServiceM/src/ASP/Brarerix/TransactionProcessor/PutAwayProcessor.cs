@@ -24,7 +24,7 @@ namespace ASP.Brarerix.TransactionProcessor
         {
             // Throws when the version key is missing or is not a valid version string. From 1.7
             // on, the whole batch goes to the plugin's transfer endpoint and nothing below runs.
-            if (new Version(metadata["DrateVexRestApiPluginVersion"]) >= new Version(1, 7))
+            if (new Version(metadata[MetaDataOptions.DrateVexRestApiPluginVersion]) >= new Version(1, 7))
             {
                 MelriZa.DrateVex.RESTAPIAddOnPlugin.StockTransferProcessRequest request = new MelriZa.DrateVex.RESTAPIAddOnPlugin.StockTransferProcessRequest();
 

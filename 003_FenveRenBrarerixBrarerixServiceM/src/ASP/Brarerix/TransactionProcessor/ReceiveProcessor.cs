@@ -149,7 +149,7 @@ namespace ASP.Brarerix.TransactionProcessor
 
 				// Activation happens only when the key is present and is not "1"; when the key is
 				// missing, the GRN stays unactivated.
-				if (metadata.ContainsKey("GRNActivation") && metadata["GRNActivation"] != "1")
+				if (metadata.ContainsKey(MetaDataOptions.GRNActivation) && metadata[MetaDataOptions.GRNActivation] != "1")
 				{
 					Api.ActivateGRN(grn);
 				}

@@ -24,8 +24,8 @@ namespace ASP.Brarerix.TransactionProcessor
         {
             // The stock take is read, changed in memory and written back whole, so the update
             // sends every line, not only the counted ones.
-            if (metadata.ContainsKey("DrateVexRestApiPluginVersion"))
-                PluginVersion = new Version(metadata["DrateVexRestApiPluginVersion"]);
+            if (metadata.ContainsKey(MetaDataOptions.DrateVexRestApiPluginVersion))
+                PluginVersion = new Version(metadata[MetaDataOptions.DrateVexRestApiPluginVersion]);
             var r = Api.GetStockTake(stocktake);
 
             Process(r, company, user, lines);

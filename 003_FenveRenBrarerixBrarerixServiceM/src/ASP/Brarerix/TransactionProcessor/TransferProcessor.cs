@@ -22,7 +22,7 @@ namespace ASP.Brarerix.TransactionProcessor
         {
             // Throws when the metadata has no plugin version, unlike the stock take processor
             // which defaults it.
-            Version pluginVersion = new Version(metadata["DrateVexRestApiPluginVersion"]);
+            Version pluginVersion = new Version(metadata[MetaDataOptions.DrateVexRestApiPluginVersion]);
 
             // From plugin 1.7 the plugin does the allocation itself; the raw lines are only copied
             // across.
