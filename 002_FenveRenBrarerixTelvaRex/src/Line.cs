@@ -394,9 +394,9 @@ namespace FenveRen.Brarerix.TelvaRex
             if (this.Lines.Receival.Status == Receival.Statuses.Activated)
               throw new Exception("You cannot change quantities on an activated Goods Received Note.");
             this._Quantity = value;
-            decimal num = Decimal.Zero;
-            decimal num2 = Decimal.Zero;
-            decimal num3 = Decimal.Zero;
+            decimal IgnoredValue1 = Decimal.Zero;
+            decimal IgnoredValue2 = Decimal.Zero;
+            decimal IgnoredValue3 = Decimal.Zero;
             // Only while the amounts still come from the purchase order line, and only when that
             // line has a non-blank RecID. Once any amount is edited directly, this flag is cleared
             // and the else branch works from this line's own values.
@@ -414,30 +414,30 @@ namespace FenveRen.Brarerix.TelvaRex
               // received quantity. The per-unit results are kept as they are and the totals are
               // scaled afterwards. If the order quantity is zero, the calculation falls back to
               // this line's own quantity.
-              this.Manager.DoLineCalculations(Decimal.Compare(this.PurchaseOrderLine.Quantity, Decimal.Zero) != 0 ? this.PurchaseOrderLine.Quantity : this._Quantity, ref Cost, ref LineTotalExTax, ref UnitIncTax, ref LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref FXCost, ref FXLineTotalExTax, ref FXUnitIncTax, ref FXLineTotalIncTax, ref num, this._CurrencyRateUsed, true, this.PurchaseOrderLine.FXChanged, this.PurchaseOrderLine.ExChanged, this.PurchaseOrderLine.TaxRateChanged);
+              this.Manager.DoLineCalculations(Decimal.Compare(this.PurchaseOrderLine.Quantity, Decimal.Zero) != 0 ? this.PurchaseOrderLine.Quantity : this._Quantity, ref Cost, ref LineTotalExTax, ref UnitIncTax, ref LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref FXCost, ref FXLineTotalExTax, ref FXUnitIncTax, ref FXLineTotalIncTax, ref IgnoredValue1, this._CurrencyRateUsed, true, this.PurchaseOrderLine.FXChanged, this.PurchaseOrderLine.ExChanged, this.PurchaseOrderLine.TaxRateChanged);
               // Scale factor = received quantity / ordered quantity. For example, 4 received
               // against 10 ordered gives 0.4, so an order total of 250.00 becomes 100.00 while the
               // unit cost of 25.00 stays the same. With an order quantity of zero the factor stays
               // 1, which avoids dividing by zero.
-              Decimal Compare = Decimal.One;
+              Decimal ScaleFactor = Decimal.One;
               if (Decimal.Compare(this.PurchaseOrderLine.Quantity, Decimal.Zero) != 0)
-                Compare = Decimal.Divide(this._Quantity, this.PurchaseOrderLine.Quantity);
+                ScaleFactor = Decimal.Divide(this._Quantity, this.PurchaseOrderLine.Quantity);
               this._Cost = Cost;
-              this._LineTotalExTax = Decimal.Multiply(LineTotalExTax, Compare);
+              this._LineTotalExTax = Decimal.Multiply(LineTotalExTax, ScaleFactor);
               this._UnitIncTax = UnitIncTax;
-              this._LineTotalIncTax = Decimal.Multiply(LineTotalIncTax, Compare);
+              this._LineTotalIncTax = Decimal.Multiply(LineTotalIncTax, ScaleFactor);
               this._FXCost = FXCost;
-              this._FXLineTotalExTax = Decimal.Multiply(FXLineTotalExTax, Compare);
+              this._FXLineTotalExTax = Decimal.Multiply(FXLineTotalExTax, ScaleFactor);
               // Tax is scaled by the same factor as the totals, so tax stays in proportion to the
               // part of the order received.
-              this._TaxAmount = Decimal.Multiply(this._TaxAmount, Compare);
+              this._TaxAmount = Decimal.Multiply(this._TaxAmount, ScaleFactor);
             }
             else
             {
               // The last three ref arguments are scratch values; their results are thrown away.
               // Each call passes the flags from the last amount edit, so the amount that was
               // entered last is the one that stays fixed.
-              this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref num2, ref num3, ref num, this._CurrencyRateUsed, true, this._FXChanged, this._ExChanged, this._TaxRateChanged);
+              this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref IgnoredValue2, ref IgnoredValue3, ref IgnoredValue1, this._CurrencyRateUsed, true, this._FXChanged, this._ExChanged, this._TaxRateChanged);
             }
             // The job charge depends on Quantity and Cost, so it must be recalculated after the
             // amounts are updated. This is skipped while the collection is reading.
@@ -465,9 +465,9 @@ namespace FenveRen.Brarerix.TelvaRex
       // reading check and detail generation. It uses Lines.Receival directly, so the line must
       // already belong to a collection that has a receival.
       this._Quantity = Value;
-      decimal FXUnitExTax = 0M;
-      decimal FXLineTotalIncTax = 0M;
-      decimal TaxChangedInCollection = 0M;
+      decimal IgnoredValue1 = 0M;
+      decimal IgnoredValue2 = 0M;
+      decimal IgnoredValue3 = 0M;
       // The same order-line scaling as the Quantity setter. For example, 4 of 10 ordered scales
       // order totals by 0.4.
       if (this._ChangeSourceIsFromPurchaseOrderLine && this.PurchaseOrderLine != null && this.PurchaseOrderLine.RecID != null && this.PurchaseOrderLine.RecID.Trim().Length > 0)
@@ -480,20 +480,20 @@ namespace FenveRen.Brarerix.TelvaRex
         decimal FXLineTotalExTax = this.PurchaseOrderLine.FXLineTotalExTax;
         decimal FXUnitIncTax = this.PurchaseOrderLine.FXUnitIncTax;
         decimal FXLineTotalIncTax1 = this.PurchaseOrderLine.FXLineTotalIncTax;
-        this.Manager.DoLineCalculations(Decimal.Compare(this.PurchaseOrderLine.Quantity, Decimal.Zero) != 0 ? this.PurchaseOrderLine.Quantity : this._Quantity, ref Cost, ref LineTotalExTax, ref UnitIncTax, ref LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref FXCost, ref FXLineTotalExTax, ref FXUnitIncTax, ref FXLineTotalIncTax1, ref TaxChangedInCollection, this._CurrencyRateUsed, true, this.PurchaseOrderLine.FXChanged, this.PurchaseOrderLine.ExChanged, this.PurchaseOrderLine.TaxRateChanged);
-        decimal Compare = Decimal.One;
+        this.Manager.DoLineCalculations(Decimal.Compare(this.PurchaseOrderLine.Quantity, Decimal.Zero) != 0 ? this.PurchaseOrderLine.Quantity : this._Quantity, ref Cost, ref LineTotalExTax, ref UnitIncTax, ref LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref FXCost, ref FXLineTotalExTax, ref FXUnitIncTax, ref FXLineTotalIncTax1, ref IgnoredValue3, this._CurrencyRateUsed, true, this.PurchaseOrderLine.FXChanged, this.PurchaseOrderLine.ExChanged, this.PurchaseOrderLine.TaxRateChanged);
+        decimal ScaleFactor = Decimal.One;
         if (Decimal.Compare(this.PurchaseOrderLine.Quantity, Decimal.Zero) != 0)
-          Compare = Decimal.Divide(this._Quantity, this.PurchaseOrderLine.Quantity);
+          ScaleFactor = Decimal.Divide(this._Quantity, this.PurchaseOrderLine.Quantity);
         this._Cost = Cost;
-        this._LineTotalExTax = Decimal.Multiply(LineTotalExTax, Compare);
+        this._LineTotalExTax = Decimal.Multiply(LineTotalExTax, ScaleFactor);
         this._UnitIncTax = UnitIncTax;
-        this._LineTotalIncTax = Decimal.Multiply(LineTotalIncTax, Compare);
+        this._LineTotalIncTax = Decimal.Multiply(LineTotalIncTax, ScaleFactor);
         this._FXCost = FXCost;
-        this._FXLineTotalExTax = Decimal.Multiply(FXLineTotalExTax, Compare);
-        this._TaxAmount = Decimal.Multiply(this._TaxAmount, Compare);
+        this._FXLineTotalExTax = Decimal.Multiply(FXLineTotalExTax, ScaleFactor);
+        this._TaxAmount = Decimal.Multiply(this._TaxAmount, ScaleFactor);
       }
       else
-        this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref FXUnitExTax, ref FXLineTotalIncTax, ref TaxChangedInCollection, this._CurrencyRateUsed, true, this._FXChanged, this._ExChanged, this._TaxRateChanged);
+        this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref IgnoredValue1, ref IgnoredValue2, ref IgnoredValue3, this._CurrencyRateUsed, true, this._FXChanged, this._ExChanged, this._TaxRateChanged);
       if (this.Lines != null && !this.Lines.Reading)
         this.CalculateJobCostCharge();
       if (this.Lines != null)
@@ -665,10 +665,10 @@ namespace FenveRen.Brarerix.TelvaRex
             // After any direct edit, Quantity changes no longer rescale from the purchase order
             // line.
             this._ChangeSourceIsFromPurchaseOrderLine = false;
-            decimal TaxChangedInCollection1 = 0M;
-            decimal TaxChangedInCollection2 = 0M;
-            decimal TaxChangedInCollection3 = 0M;
-            this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref TaxChangedInCollection1, ref TaxChangedInCollection2, ref TaxChangedInCollection3, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
+            decimal IgnoredValue1 = 0M;
+            decimal IgnoredValue2 = 0M;
+            decimal IgnoredValue3 = 0M;
+            this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref IgnoredValue1, ref IgnoredValue2, ref IgnoredValue3, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
             if (this.Lines != null && !this.Lines.Reading)
               this.CalculateJobCostCharge();
             if (this.Lines != null)
@@ -703,10 +703,10 @@ namespace FenveRen.Brarerix.TelvaRex
             this._ExChanged = true;
             this._TaxRateChanged = false;
             this._ChangeSourceIsFromPurchaseOrderLine = false;
-            decimal TaxChangedInCollection1 = 0M;
-            decimal TaxChangedInCollection2 = 0M;
-            decimal TaxChangedInCollection3 = 0M;
-            this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref TaxChangedInCollection1, ref TaxChangedInCollection2, ref TaxChangedInCollection3, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
+            decimal IgnoredValue1 = 0M;
+            decimal IgnoredValue2 = 0M;
+            decimal IgnoredValue3 = 0M;
+            this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref IgnoredValue1, ref IgnoredValue2, ref IgnoredValue3, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
             if (this.Lines != null && !this.Lines.Reading)
               this.CalculateJobCostCharge();
             if (this.Lines != null)
@@ -740,9 +740,9 @@ namespace FenveRen.Brarerix.TelvaRex
             // stays order-driven.
             this._CurrencyRateUsed = value;
             this._TaxRateChanged = false;
-            decimal TaxChangedInCollection1 = 0M;
-            decimal TaxChangedInCollection2 = 0M;
-            decimal TaxChangedInCollection3 = 0M;
+            decimal IgnoredValue1 = 0M;
+            decimal IgnoredValue2 = 0M;
+            decimal IgnoredValue3 = 0M;
             if (this._ChangeSourceIsFromPurchaseOrderLine && this.PurchaseOrderLine != null && this.PurchaseOrderLine.RecID != null && this.PurchaseOrderLine.RecID.Trim().Length > 0)
             {
               decimal Cost = this.PurchaseOrderLine.UnitExTax;
@@ -758,21 +758,21 @@ namespace FenveRen.Brarerix.TelvaRex
               this._FXChanged = true;
               // Recalculated at the full order quantity and then scaled by received / ordered, as
               // in the Quantity setter.
-              this.Manager.DoLineCalculations(this.PurchaseOrderLine.Quantity, ref Cost, ref LineTotalExTax, ref UnitIncTax, ref LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref FXCost, ref FXLineTotalExTax, ref FXUnitIncTax, ref FXLineTotalIncTax, ref TaxChangedInCollection1, this._CurrencyRateUsed, this.PurchaseOrderLine.UnitChanged, true, this.PurchaseOrderLine.ExChanged, this.PurchaseOrderLine.TaxRateChanged);
-              decimal Compare = Decimal.One;
+              this.Manager.DoLineCalculations(this.PurchaseOrderLine.Quantity, ref Cost, ref LineTotalExTax, ref UnitIncTax, ref LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref FXCost, ref FXLineTotalExTax, ref FXUnitIncTax, ref FXLineTotalIncTax, ref IgnoredValue1, this._CurrencyRateUsed, this.PurchaseOrderLine.UnitChanged, true, this.PurchaseOrderLine.ExChanged, this.PurchaseOrderLine.TaxRateChanged);
+              decimal ScaleFactor = Decimal.One;
               if (Decimal.Compare(this.PurchaseOrderLine.Quantity, Decimal.Zero) != 0)
-                Compare = Decimal.Divide(this._Quantity, this.PurchaseOrderLine.Quantity);
+                ScaleFactor = Decimal.Divide(this._Quantity, this.PurchaseOrderLine.Quantity);
               this._Cost = Cost;
-              this._LineTotalExTax = Decimal.Multiply(LineTotalExTax, Compare);
+              this._LineTotalExTax = Decimal.Multiply(LineTotalExTax, ScaleFactor);
               this._UnitIncTax = UnitIncTax;
-              this._LineTotalIncTax = Decimal.Multiply(LineTotalIncTax, Compare);
+              this._LineTotalIncTax = Decimal.Multiply(LineTotalIncTax, ScaleFactor);
               this._FXCost = FXCost;
-              this._FXLineTotalExTax = Decimal.Multiply(FXLineTotalExTax, Compare);
+              this._FXLineTotalExTax = Decimal.Multiply(FXLineTotalExTax, ScaleFactor);
               // Mended: the tax was left at the full order's value while the totals were scaled.
-              this._TaxAmount = Decimal.Multiply(this._TaxAmount, Compare);
+              this._TaxAmount = Decimal.Multiply(this._TaxAmount, ScaleFactor);
             }
             else
-              this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref TaxChangedInCollection1, ref TaxChangedInCollection2, ref TaxChangedInCollection3, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
+              this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref IgnoredValue1, ref IgnoredValue2, ref IgnoredValue3, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
             if (this.Lines != null && !this.Lines.Reading)
               this.CalculateJobCostCharge();
             if (this.Lines != null)
@@ -848,10 +848,10 @@ namespace FenveRen.Brarerix.TelvaRex
             this._ExChanged = true;
             this._TaxRateChanged = false;
             this._ChangeSourceIsFromPurchaseOrderLine = false;
-            decimal TaxChangedInCollection1 = 0M;
-            decimal TaxChangedInCollection2 = 0M;
-            decimal TaxChangedInCollection3 = 0M;
-            this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref TaxChangedInCollection1, ref TaxChangedInCollection2, ref TaxChangedInCollection3, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
+            decimal IgnoredValue1 = 0M;
+            decimal IgnoredValue2 = 0M;
+            decimal IgnoredValue3 = 0M;
+            this.Manager.DoLineCalculations(this._Quantity, ref this._Cost, ref this._LineTotalExTax, ref this._UnitIncTax, ref this._LineTotalIncTax, this._TaxID.Trim().Length == 0 ? null : this.Manager.TaxRates.GSTRatesIN[this._TaxID], ref this._TaxAmount, this.Lines.Receival.Creditor.Currency.DecimalPlaces, ref this._FXCost, ref this._FXLineTotalExTax, ref IgnoredValue1, ref IgnoredValue2, ref IgnoredValue3, this._CurrencyRateUsed, this._UnitChanged, this._FXChanged, this._ExChanged, this._TaxRateChanged);
             if (this.Lines != null && !this.Lines.Reading)
               this.CalculateJobCostCharge();
             if (this.Lines != null)
@@ -1292,25 +1292,25 @@ namespace FenveRen.Brarerix.TelvaRex
         // A zero or negative quantity leaves the collection empty.
         if (Decimal.Compare(this._Quantity, Decimal.Zero) > 0)
         {
-          string LogicalID = "";
+          string NewKey = "";
           // Serial-tracked or expiry-tracked items need one detail per unit, so each unit can
           // carry its own serial number or date.
           if (this._UseSerialNo | this._UseExpiryDate)
           {
             // Convert.ToInt32 rounds a fractional quantity to the nearest whole number, with ties
             // going to the even number: 2.5 gives 2 details and 3.5 gives 4.
-            int num = Convert.ToInt32(this._Quantity);
+            int DetailCount = Convert.ToInt32(this._Quantity);
             int Index = 1;
-            while (Index <= num)
+            while (Index <= DetailCount)
             {
-              this._LineDetails.AddLineDetail(Decimal.One, "", "", date, ref LogicalID);
+              this._LineDetails.AddLineDetail(Decimal.One, "", "", date, ref NewKey);
               checked { ++Index; }
             }
           }
           else
           {
             // Untracked items get a single detail that holds the whole quantity.
-            this._LineDetails.AddLineDetail(this._Quantity, "", "", date, ref LogicalID);
+            this._LineDetails.AddLineDetail(this._Quantity, "", "", date, ref NewKey);
           }
         }
       }
@@ -1518,14 +1518,14 @@ namespace FenveRen.Brarerix.TelvaRex
     {
       // Outstanding = ordered − already delivered. For example, 10 ordered with 7 delivered leaves
       // 3.
-      Decimal num1 = Decimal.Subtract(this._PurchaseOrderLine.Quantity, this.PurchaseOrderLine.QuantityDelivered);
+      Decimal OutstandingQuantity = Decimal.Subtract(this._PurchaseOrderLine.Quantity, this.PurchaseOrderLine.QuantityDelivered);
       // Over-delivered orders have nothing left to reverse. With 12 delivered against 10 ordered,
       // this returns 0.
-      if (Decimal.Compare(num1, Decimal.Zero) < 0)
+      if (Decimal.Compare(OutstandingQuantity, Decimal.Zero) < 0)
         return Decimal.Zero;
       // The reversal never goes beyond what is still outstanding. Receiving 5 against 3
       // outstanding reverses 3 units; receiving 2 reverses 2.
-      Decimal Quantity = Math.Min(this._Quantity, num1);
+      Decimal Quantity = Math.Min(this._Quantity, OutstandingQuantity);
       if (Decimal.Compare(Quantity, Decimal.Zero) <= 0)
         return Decimal.Zero;
       decimal UnitExTax = this._PurchaseOrderLine.UnitExTax;
@@ -1557,8 +1557,7 @@ namespace FenveRen.Brarerix.TelvaRex
       string Remark,
       string Reference)
     {
-      FenveRen.Brarerix.BrarerixJournalSets.Line Entity = this.Manager.CollectionItemFactory.CreateCollectionItem<FenveRen.Brarerix.BrarerixJournalSets.Line>();
-      FenveRen.Brarerix.BrarerixJournalSets.Line line = Entity;
+      FenveRen.Brarerix.BrarerixJournalSets.Line line = this.Manager.CollectionItemFactory.CreateCollectionItem<FenveRen.Brarerix.BrarerixJournalSets.Line>();
       // Only one side is set. The other side stays at the journal line's default.
       if (IsCredit)
         line.CreditAmount = PostValue;
@@ -1573,7 +1572,7 @@ namespace FenveRen.Brarerix.TelvaRex
       // including the inventory-side postings.
       if (this.JobCostingStage != null && this.JobCostingStage.RecID != null && this.JobCostingStage.RecID.Trim().Length > 0)
         line.JobCostingStage.ReadRecord(this.JobCostingStage.RecID);
-      JournalSet.Lines.Add(Entity);
+      JournalSet.Lines.Add(line);
     }
 
     /// <summary>
@@ -1583,7 +1582,7 @@ namespace FenveRen.Brarerix.TelvaRex
     {
       // Insert and update are chosen by InsertFlag. Deleted lines skip the insert/update step, but
       // their line details are still saved before the row is removed.
-      database manager = this.Manager.Database;
+      database db = this.Manager.Database;
       if (!this.DeleteFlag)
       {
         string cmdText;
@@ -1593,7 +1592,7 @@ namespace FenveRen.Brarerix.TelvaRex
           cmdText = "INSERT INTO RE_Lines(SourceID, PackSlipID, OrderID, OrderLineID, Quantity, SuppliersCost, InventoryID, PartNo, Description, SuppPartNo, LineType, DecimalPlaces, LastSavedDateTime, ClassificationID, ClassDescription, TaxAmount, TaxID, TaxRate, HomeSuppliersCost, CurrencyRateUsed, POClassID, PostedToWIP, JobCharge, LineNumber, JB_JobStages_RecID, FXDecimalPlaces, HomeDecimalPlaces, LineTotalExTax, UnitIncTax, LineTotalIncTax, FXLineTotalExTax, ChangeSourceIsFromPurchaseOrderLine, UnitChanged, FXChanged, ExChanged, TaxRateChanged) VALUES (@SourceID, @PackSlipID, @OrderID, @OrderLineID, @Quantity, @SuppliersCost, @InventoryID, @PartNo, @Description, @SuppPartNo, @LineType, @DecimalPlaces, GETDATE(), @ClassificationID, @ClassDescription, @TaxAmount, @TaxID, @TaxRate, @HomeSuppliersCost, @CurrencyRateUsed, @POClassID, @PostedToWIP, @JobCharge, @LineNumber, @JB_JobStages_RecID, @FXDecimalPlaces, @HomeDecimalPlaces, @LineTotalExTax, @UnitIncTax, @LineTotalIncTax, @FXLineTotalExTax, @ChangeSourceIsFromPurchaseOrderLine, @UnitChanged, @FXChanged, @ExChanged, @TaxRateChanged)";
         else
           cmdText = "UPDATE RE_Lines SET Quantity = @Quantity, SuppliersCost = @SuppliersCost, LastSavedDateTime = GETDATE(), TaxAmount = @TaxAmount, TaxID = @TaxID, TaxRate = @TaxRate, HomeSuppliersCost = @HomeSuppliersCost, CurrencyRateUsed = @CurrencyRateUsed, POClassID = @POClassID, PostedToWIP = @PostedToWIP, JobCharge = @JobCharge, LineNumber = @LineNumber , JB_JobStages_RecID = @JB_JobStages_RecID, LineTotalExTax = @LineTotalExTax, UnitIncTax = @UnitIncTax, LineTotalIncTax = @LineTotalIncTax, FXLineTotalExTax = @FXLineTotalExTax, ChangeSourceIsFromPurchaseOrderLine = @ChangeSourceIsFromPurchaseOrderLine, UnitChanged = @UnitChanged , FXChanged = @FXChanged , ExChanged = @ExChanged , TaxRateChanged = @TaxRateChanged  WHERE SourceID = @SourceID AND LastSavedDateTime = @LastSavedDateTime";
-        using (SqlCommand cmd = new SqlCommand(cmdText, manager.SQLConnection, manager.SQLTransaction))
+        using (SqlCommand cmd = new SqlCommand(cmdText, db.SQLConnection, db.SQLTransaction))
         {
           SqlParameter parameter = new SqlParameter("@SourceID", SqlDbType.Char);
           parameter.Value = (object) this.RecID;
@@ -1721,7 +1720,7 @@ namespace FenveRen.Brarerix.TelvaRex
           cmd.Parameters.Add(parameter);
           // Zero rows affected means the row was changed or removed by someone else. This is
           // raised as a concurrency conflict, not ignored.
-          if (manager.ExecuteNonQuery(cmd) == 0)
+          if (db.ExecuteNonQuery(cmd) == 0)
             throw new ConcurrencyConflictException("unable to " + (this.InsertFlag ? "insert into" : "update") + " RE_Lines");
         }
       }
@@ -1730,12 +1729,12 @@ namespace FenveRen.Brarerix.TelvaRex
       if (this.DeleteFlag)
       {
         string cmdText = "DELETE FROM RE_Lines WHERE SourceID = @SourceID";
-        using (SqlCommand cmd = new SqlCommand(cmdText, manager.SQLConnection, manager.SQLTransaction))
+        using (SqlCommand cmd = new SqlCommand(cmdText, db.SQLConnection, db.SQLTransaction))
         {
           SqlParameter parameter = new SqlParameter("@SourceID", SqlDbType.Char);
           parameter.Value = (object) this.RecID;
           cmd.Parameters.Add(parameter);
-          if (manager.ExecuteNonQuery(cmd) == 0)
+          if (db.ExecuteNonQuery(cmd) == 0)
             throw new ConcurrencyConflictException("unable to delete from RE_Lines");
         }
       }
@@ -1750,13 +1749,12 @@ namespace FenveRen.Brarerix.TelvaRex
     public decimal CalculateTotalLineDetailsQuantity()
     {
       // Returns 0 for an empty collection.
-      decimal num = Decimal.Zero;
-      foreach (LineDetail lineDetail1 in this.LineDetails)
+      decimal Total = Decimal.Zero;
+      foreach (LineDetail lineDetail in this.LineDetails)
       {
-        LineDetail lineDetail = lineDetail1;
-        num = Decimal.Add(num, lineDetail.Quantity);
+        Total = Decimal.Add(Total, lineDetail.Quantity);
       }
-      return num;
+      return Total;
     }
 
     /// <summary>
@@ -1798,32 +1796,32 @@ namespace FenveRen.Brarerix.TelvaRex
     {
       // Rows are read by column position below, so the order of this SELECT list must not change.
       string cmdText = "SELECT LCostIn, QuantityLeft, LinkID, SpecialPrice,  SerialNo, QuantityAllocated, ExpiryDate, BinLocationDesc, IN_LogicalID FROM IN_SOH ";
-      SqlDataReader sqlDataReader1 = null;
+      SqlDataReader reader = null;
       try
       {
-        database manager = this.Manager.Database;
+        database db = this.Manager.Database;
         // Only stock of this item with quantity left is considered.
-        string str2 = cmdText + " WHERE IN_SOH.InventoryID = @InventoryID AND QuantityLeft > 0 ";
+        string FilteredSQL = cmdText + " WHERE IN_SOH.InventoryID = @InventoryID AND QuantityLeft > 0 ";
         // The flags combine, so each flag that is set adds its own filter. SerialNo | BinLocation,
         // for example, requires both to match.
         if ((lArgumentsSupplied & Line.GetLineDetailsArguments.e_GetLineDetailsArguments_SOHID) == Line.GetLineDetailsArguments.e_GetLineDetailsArguments_SOHID)
-          str2 += " AND IN_SOH.LinkID = @LinkID";
+          FilteredSQL += " AND IN_SOH.LinkID = @LinkID";
         if ((lArgumentsSupplied & Line.GetLineDetailsArguments.e_GetLineDetailsArguments_SerialNo) == Line.GetLineDetailsArguments.e_GetLineDetailsArguments_SerialNo)
-          str2 += " AND IN_SOH.SerialNo = @SerialNo";
+          FilteredSQL += " AND IN_SOH.SerialNo = @SerialNo";
         if ((lArgumentsSupplied & Line.GetLineDetailsArguments.e_GetLineDetailsArguments_BinLocation) == Line.GetLineDetailsArguments.e_GetLineDetailsArguments_BinLocation)
-          str2 += " AND IN_SOH.BinLocationDesc = @BinLocationDesc";
+          FilteredSQL += " AND IN_SOH.BinLocationDesc = @BinLocationDesc";
         // Without the LogicalID flag, the search is limited to the receival's own logical
         // warehouse.
         if ((lArgumentsSupplied & Line.GetLineDetailsArguments.e_GetLineDetailsArguments_LogicalID) == Line.GetLineDetailsArguments.e_GetLineDetailsArguments_LogicalID)
-          str2 += " AND IN_SOH.IN_LogicalID = @IN_LogicalID1";
+          FilteredSQL += " AND IN_SOH.IN_LogicalID = @IN_LogicalID1";
         else
-          str2 += " AND IN_LogicalID = @IN_LogicalID";
+          FilteredSQL += " AND IN_LogicalID = @IN_LogicalID";
         // Excludes stock that arrived through order type 1 purchase orders, whether it came in on
         // a goods received note line or on a shipment book-in. Oldest stock is taken first, then
         // the lowest special price.
-        string str3 = str2 + " AND QuantityAllocated < QuantityLeft " + " AND LinkID NOT IN ( (SELECT B2BSOH1.LinkID FROM IN_SOH AS B2BSOH1 JOIN RE_Lines  ON (B2BSOH1.SourceID = RE_Lines.SourceID) JOIN PO_Lines ON (PO_Lines.OrderLineID = RE_Lines.OrderLineID)  JOIN PO_Main ON (PO_Main.OrderID = PO_Lines.OrderID)  WHERE B2BSOH1.InventoryID = @InventoryID AND B2BSOH1.IN_LogicalID = @IN_LogicalID AND B2BSOH1.QuantityLeft > 0 AND PO_Main.OrderType = 1) UNION " + "(SELECT B2BSOH2.LinkID FROM IN_SOH AS B2BSOH2 JOIN SH_BookInDetailLines ON (B2BSOH2.SourceID = SH_BookInDetailLines.RecID)  JOIN SH_BookInLines ON (SH_BookInDetailLines.Parent_RecID = SH_BookInLines.BookInLineID) JOIN SH_Lines ON (SH_Lines.ShipmentLineID = SH_BookInLines.ShipmentLineID) JOIN PO_Lines ON (SH_Lines.PurchaseOrderLineID = PO_Lines.OrderLineID) JOIN PO_Main ON (PO_Main.OrderID = PO_Lines.OrderID) WHERE B2BSOH2.InventoryID = @InventoryID AND B2BSOH2.IN_LogicalID = @IN_LogicalID AND B2BSOH2.QuantityLeft > 0 AND PO_Main.OrderType = 1) ) " + " ORDER BY DateIn, SpecialPrice ";
-        Decimal Number1 = Decimal.Zero;
-        using (SqlCommand sqlCommand = new SqlCommand(str3, this.Manager.Database.SQLConnection, this.Manager.Database.SQLTransaction))
+        string SelectSQL = FilteredSQL + " AND QuantityAllocated < QuantityLeft " + " AND LinkID NOT IN ( (SELECT B2BSOH1.LinkID FROM IN_SOH AS B2BSOH1 JOIN RE_Lines  ON (B2BSOH1.SourceID = RE_Lines.SourceID) JOIN PO_Lines ON (PO_Lines.OrderLineID = RE_Lines.OrderLineID)  JOIN PO_Main ON (PO_Main.OrderID = PO_Lines.OrderID)  WHERE B2BSOH1.InventoryID = @InventoryID AND B2BSOH1.IN_LogicalID = @IN_LogicalID AND B2BSOH1.QuantityLeft > 0 AND PO_Main.OrderType = 1) UNION " + "(SELECT B2BSOH2.LinkID FROM IN_SOH AS B2BSOH2 JOIN SH_BookInDetailLines ON (B2BSOH2.SourceID = SH_BookInDetailLines.RecID)  JOIN SH_BookInLines ON (SH_BookInDetailLines.Parent_RecID = SH_BookInLines.BookInLineID) JOIN SH_Lines ON (SH_Lines.ShipmentLineID = SH_BookInLines.ShipmentLineID) JOIN PO_Lines ON (SH_Lines.PurchaseOrderLineID = PO_Lines.OrderLineID) JOIN PO_Main ON (PO_Main.OrderID = PO_Lines.OrderID) WHERE B2BSOH2.InventoryID = @InventoryID AND B2BSOH2.IN_LogicalID = @IN_LogicalID AND B2BSOH2.QuantityLeft > 0 AND PO_Main.OrderType = 1) ) " + " ORDER BY DateIn, SpecialPrice ";
+        Decimal AllocatedQuantity = Decimal.Zero;
+        using (SqlCommand sqlCommand = new SqlCommand(SelectSQL, this.Manager.Database.SQLConnection, this.Manager.Database.SQLTransaction))
         {
           if ((lArgumentsSupplied & Line.GetLineDetailsArguments.e_GetLineDetailsArguments_SOHID) == Line.GetLineDetailsArguments.e_GetLineDetailsArguments_SOHID)
           {
@@ -1857,32 +1855,32 @@ namespace FenveRen.Brarerix.TelvaRex
           SqlParameter sqlParameter2 = new SqlParameter("@IN_LogicalID", SqlDbType.Char);
           sqlParameter2.Value = (object) this.Lines.Receival.LogicalWarehouseResidingIn.IN_LogicalID;
           sqlCommand.Parameters.Add(sqlParameter2);
-          sqlDataReader1 = manager.ExecuteReader(sqlCommand);
-          while (sqlDataReader1.Read())
+          reader = db.ExecuteReader(sqlCommand);
+          while (reader.Read())
           {
             // Available quantity for this stock row, before subtracting what other lines have
             // already claimed.
-            Decimal num1 = Conversions.ToDecimal(manager.Sanitise(sqlDataReader1, 2));
+            Decimal AvailableQuantity = Conversions.ToDecimal(db.Sanitise(reader, 2));
             IEnumerator enumerator1 = this.Collection.GetEnumerator();
             try
             {
               while (enumerator1.MoveNext())
               {
-                Line current = (Line) enumerator1.Current;
+                Line OtherLine = (Line) enumerator1.Current;
                 // Other physical inventory lines for the same item on this note may have already
                 // claimed this stock in details that are not yet saved.
-                if (Operators.CompareString(current.InventoryID, this._InventoryID, false) == 0 & current.PhysicalItem && current.LineType != Line.ReceivalLineType.NonInventory && !current.Equals((object) this))
+                if (Operators.CompareString(OtherLine.InventoryID, this._InventoryID, false) == 0 & OtherLine.PhysicalItem && OtherLine.LineType != Line.ReceivalLineType.NonInventory && !OtherLine.Equals((object) this))
                 {
-                  IEnumerator enumerator2 = current.LineDetails.GetEnumerator();
+                  IEnumerator enumerator2 = OtherLine.LineDetails.GetEnumerator();
                   try
                   {
                     while (enumerator2.MoveNext())
                     {
-                      LineDetail current1 = (LineDetail) enumerator2.Current;
+                      LineDetail OtherDetail = (LineDetail) enumerator2.Current;
                       // Only details not yet inserted are subtracted. Claims that are already
                       // saved are not counted again here.
-                      if (Operators.ConditionalCompareObjectEqual(current1.LinkID, manager.Sanitise(sqlDataReader1, 3), false) && current1.InsertFlag)
-                        num1 = Decimal.Subtract(num1, current1.Quantity);
+                      if (Operators.ConditionalCompareObjectEqual(OtherDetail.LinkID, db.Sanitise(reader, 3), false) && OtherDetail.InsertFlag)
+                        AvailableQuantity = Decimal.Subtract(AvailableQuantity, OtherDetail.Quantity);
                     }
                   }
                   finally
@@ -1902,40 +1900,40 @@ namespace FenveRen.Brarerix.TelvaRex
                 (enumerator1 as IDisposable).Dispose();
               }
             }
-            if (Decimal.Compare(num1, Decimal.Zero) > 0)
+            if (Decimal.Compare(AvailableQuantity, Decimal.Zero) > 0)
             {
-              Decimal Number2;
+              Decimal DetailQuantity;
               // The last row is only partly used. For example, a request for 5 against rows with 3
               // and 4 available gives details of 3 and 2.
-              if (Decimal.Compare(Decimal.Add(num1, Number1), lQuantity) > 0)
-                Number2 = Decimal.Subtract(lQuantity, Number1);
+              if (Decimal.Compare(Decimal.Add(AvailableQuantity, AllocatedQuantity), lQuantity) > 0)
+                DetailQuantity = Decimal.Subtract(lQuantity, AllocatedQuantity);
               else
-                Number2 = num1;
+                DetailQuantity = AvailableQuantity;
               LineDetail Entity = this.Manager.CollectionItemFactory.CreateCollectionItem<LineDetail>();
-              Entity.Quantity = Number2;
-              Entity.LinkID = Conversions.ToString(manager.Sanitise(sqlDataReader1, 3));
-              Entity.SerialNo = Conversions.ToString(manager.Sanitise(sqlDataReader1, 5));
-              Entity.ExpiryDate = Conversions.ToDate(manager.Sanitise(sqlDataReader1, 7));
-              Entity.BinLocation.Description = Conversions.ToString(manager.Sanitise(sqlDataReader1, 8));
+              Entity.Quantity = DetailQuantity;
+              Entity.LinkID = Conversions.ToString(db.Sanitise(reader, 3));
+              Entity.SerialNo = Conversions.ToString(db.Sanitise(reader, 5));
+              Entity.ExpiryDate = Conversions.ToDate(db.Sanitise(reader, 7));
+              Entity.BinLocation.Description = Conversions.ToString(db.Sanitise(reader, 8));
               this.LineDetails.Add(Entity);
-              Number1 = Decimal.Add(Number1, Number2);
+              AllocatedQuantity = Decimal.Add(AllocatedQuantity, DetailQuantity);
               // Reading stops as soon as the request is met, so later rows are never used.
-              if (Decimal.Compare(Number1, lQuantity) >= 0)
+              if (Decimal.Compare(AllocatedQuantity, lQuantity) >= 0)
                 break;
             }
           }
-          sqlDataReader1.Close();
+          reader.Close();
         }
         // The request must be met exactly. Any shortfall throws, naming the part and line.
-        if (Decimal.Compare(Number1, lQuantity) != 0)
+        if (Decimal.Compare(AllocatedQuantity, lQuantity) != 0)
           throw new Exception("Insufficient Quantity Is Available for this item (Part " + this._PartNo + ", Line " + Conversions.ToString(this._LineNumber) + ")");
-        manager = (database) null;
+        db = (database) null;
       }
       finally
       {
         // The reader is closed here too, so it is also released when the query or the allocation
         // throws.
-        sqlDataReader1?.Close();
+        reader?.Close();
       }
     }
 
@@ -1972,11 +1970,11 @@ namespace FenveRen.Brarerix.TelvaRex
           businessLogic.ReadRecord(FenveRen.Brarerix.BrarerixJobCosting.Job.ReadModes.RecID, FenveRen.Brarerix.BrarerixJobCosting.Job.SeedTypes.JobNo, this.JobCostingStage.CostCentre.Job.JobNo, "");
           // For non-inventory lines, the job is read from the stage's cost centre so its
           // subcontract markup percentage can be applied.
-          Decimal num = Decimal.Multiply(this.Cost, this.Quantity);
+          Decimal LineCost = Decimal.Multiply(this.Cost, this.Quantity);
           // Charge = cost × quantity × (1 + markup / 100). For example, 20 × 5 = 100, and with a
           // 15 markup the charge is 115. This is worked out in double and then cast back to
           // decimal.
-          this.JobCharge = (Decimal) (Convert.ToDouble(num) + Convert.ToDouble(num) * (Convert.ToDouble(businessLogic.MarkUpSubContract) * 0.01));
+          this.JobCharge = (Decimal) (Convert.ToDouble(LineCost) + Convert.ToDouble(LineCost) * (Convert.ToDouble(businessLogic.MarkUpSubContract) * 0.01));
         }
       }
     }

@@ -400,13 +400,13 @@ namespace FenveRen.Brarerix.TelvaRex
         
 		private void ReCalculateCartage(CartageChangeSource ChangeSource, CartageType CartageTypeChanged)
 		{
-			// The flag b stops re-entry: the property setters called below call back into this
+			// The flag _RecalculatingCartage stops re-entry: the property setters called below call back into this
 			// method, and without the guard each setter would trigger another recalculation and
 			// recurse. It is cleared in finally so an exception does not leave recalculation
 			// switched off.
-			if (!b)
+			if (!_RecalculatingCartage)
 			{
-				b = true;
+				_RecalculatingCartage = true;
 				try
 				{
 					switch (CartageTypeChanged){
@@ -495,7 +495,7 @@ namespace FenveRen.Brarerix.TelvaRex
 				}
 				finally
 				{
-					b = false;
+					_RecalculatingCartage = false;
 				}
 			}
 		}
@@ -503,7 +503,7 @@ namespace FenveRen.Brarerix.TelvaRex
 		
 		private void PostJournals()
         {
-			BrarerixJournalSets.JournalSet ReversingJournalSet = Manager.BusinessLogicFactory.CreateBusinessLogic<BrarerixJournalSets.JournalSet>(null);
+			BrarerixJournalSets.JournalSet JournalSet = Manager.BusinessLogicFactory.CreateBusinessLogic<BrarerixJournalSets.JournalSet>(null);
 
 			// A reversal copies the journal set actually posted for the reversed note rather than
 			// rebuilding it, so it reverses the amounts originally posted even if rates have
@@ -513,20 +513,20 @@ namespace FenveRen.Brarerix.TelvaRex
 				//If we are reversing we need to recall the original journal set as that global data may have changed since post the first time (e.g. exchange rates)
 				try
 				{
-					ReversingJournalSet.Find(IBrarerixNavigable.ReadModes.Actual, "SourceID", _Reversal.ReversedGRN.RecID, "");
+					JournalSet.Find(IBrarerixNavigable.ReadModes.Actual, "SourceID", _Reversal.ReversedGRN.RecID, "");
 				
 					//Prep Journalset for saving by copying all original lines and reversing the debit and credit
-					ReversingJournalSet.Copy();
+					JournalSet.Copy();
 					// Mended: the copy kept the reversed note's source and date, so the reversing
 					// journal was filed under the reversed note.
-					ReversingJournalSet.SourceID = this.RecID;
-					ReversingJournalSet.PostedDate = _SlipDate;
+					JournalSet.SourceID = this.RecID;
+					JournalSet.PostedDate = _SlipDate;
 				
-					ReversingJournalSet.Description = string.Format("Receive Inventory {0} (Reversal of {1})", _GRNNo, _Reversal.ReversedGRN.GRNNo);
+					JournalSet.Description = string.Format("Receive Inventory {0} (Reversal of {1})", _GRNNo, _Reversal.ReversedGRN.GRNNo);
 				
 					// Each line's amount is moved to the opposite side so the copied set reverses
 					// the original entries.
-					foreach (BrarerixJournalSets.Line NewJournalSetLine in ReversingJournalSet.Lines)
+					foreach (BrarerixJournalSets.Line NewJournalSetLine in JournalSet.Lines)
 					{
 						if (NewJournalSetLine.DebitCredit == BrarerixJournalSets.Line.TransactionSign.Debit)
 						{
@@ -548,8 +548,6 @@ namespace FenveRen.Brarerix.TelvaRex
 			else
 			{
 
-				BrarerixJournalSets.JournalSet JournalSet = ReversingJournalSet;
-				
 				JournalSet.CreateNew();
 				JournalSet.Source = "Receive Inventory";
 				JournalSet.SourceID = this.RecID;
@@ -558,20 +556,20 @@ namespace FenveRen.Brarerix.TelvaRex
 	
 				// The same journal set object is passed by reference so the lines go into the set
 				// created above.
-				_Lines.AddToJournalSet(ref ReversingJournalSet);
+				_Lines.AddToJournalSet(ref JournalSet);
 			}
 		
 			// Every line must have a GL account. A blank one stops the post with an error giving
 			// the amount, side, date and remark so the line can be traced.
-			foreach (BrarerixJournalSets.Line oN in ReversingJournalSet.Lines)
+			foreach (BrarerixJournalSets.Line JournalLine in JournalSet.Lines)
 			{
-				if (oN.GLAccount.AccountNo.Trim().Length == 0)
+				if (JournalLine.GLAccount.AccountNo.Trim().Length == 0)
 				{
 					var Message = "Account Number is Blank" + "\n\n";
-					Message = Message + "Account No : " + oN.GLAccount.AccountNo + "\n";
-					Message = Message + "Amount : $ " +  Conversion.Str(oN.Amount);
+					Message = Message + "Account No : " + JournalLine.GLAccount.AccountNo + "\n";
+					Message = Message + "Amount : $ " +  Conversion.Str(JournalLine.Amount);
 
-					if (oN.DebitCredit == BrarerixJournalSets.Line.TransactionSign.Credit)
+					if (JournalLine.DebitCredit == BrarerixJournalSets.Line.TransactionSign.Credit)
 					{
 						Message += " CR";
 					}
@@ -580,16 +578,16 @@ namespace FenveRen.Brarerix.TelvaRex
 						Message += " DR";
 					}
 
-					Message = Message + "\nDate : " + Conversions.ToString(oN.TransPostDateTime); 
+					Message = Message + "\nDate : " + Conversions.ToString(JournalLine.TransPostDateTime); 
 
-					Message = Message + "\nRemark : " + oN.Remark; 
+					Message = Message + "\nRemark : " + JournalLine.Remark; 
 					
 					throw new Exception(Message);
 				}
 			}
 
 			// An empty set is not saved, so a note with no postable lines writes no journal.
-			if(ReversingJournalSet.Lines.Count > 0) ReversingJournalSet.Save();
+			if(JournalSet.Lines.Count > 0) JournalSet.Save();
 		}
 
 		

@@ -121,7 +121,7 @@ namespace FenveRen.Brarerix.TelvaRex
             this.Clear();
 
             // Find or Create New Inventory Receival
-            var raiseCreateNewException = false;
+            var fCreateNew = false;
 
             // When GRNID is supplied, the record is read by id, and the slip-number lookup and
             // create-new path are never taken, even if SlipNo or creditor fields are also present.
@@ -141,17 +141,17 @@ namespace FenveRen.Brarerix.TelvaRex
                     }
                     catch (RecordNotFoundException ex)
                     {
-                        raiseCreateNewException = true;
+                        fCreateNew = true;
                     }
                 }
                 else
                 {
                     // With neither GRNID nor SlipNo, the input is always treated as a new note.
-                    raiseCreateNewException = true;
+                    fCreateNew = true;
                 }
             }
 
-            if (raiseCreateNewException)
+            if (fCreateNew)
             {
 
                 // Find the Creditor

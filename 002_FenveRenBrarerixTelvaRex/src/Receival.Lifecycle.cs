@@ -269,9 +269,9 @@ namespace FenveRen.Brarerix.TelvaRex
             else if (Invoiced == true)
                 throw new Exception("Cannot reverse an invoiced GRN.");
 
-            var PiMainID = string.Empty;
-            if (PurchaseInvoiceExists(ref PiMainID))
-                throw new Exception($"Purchase invoice '{PiMainID}' exists for this GRN - cannot reverse a GRN that has a purchase invoice created for it. ");
+            var PurchaseInvoiceNo = string.Empty;
+            if (PurchaseInvoiceExists(ref PurchaseInvoiceNo))
+                throw new Exception($"Purchase invoice '{PurchaseInvoiceNo}' exists for this GRN - cannot reverse a GRN that has a purchase invoice created for it. ");
 
             // The id has to be captured before Copy, because Copy replaces RecID with a new one.
             var OriginalRecordID = RecID;

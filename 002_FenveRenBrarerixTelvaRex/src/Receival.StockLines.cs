@@ -22,8 +22,8 @@ namespace FenveRen.Brarerix.TelvaRex
             string SQLString;
             double IncomingQty = default, BackOrderedQty = default;
             PurchaseOrder PO = default;
-            string SQLStringSOH;
-            string SQLStringWarehouseSOH;
+            string SQLStringWarehouseSOHInsert;
+            string SQLStringWarehouseSOHUpdate;
             // Each inventory line's details become IN_SOH rows first, and warehouse totals are
             // adjusted in a second pass afterwards. Both passes must use the same job-costing and
             // physical-item filters, or the two tables drift apart.
@@ -159,14 +159,14 @@ namespace FenveRen.Brarerix.TelvaRex
 
             // Update IN_WarehouseSOH
             // Can't be done in store procedure due to different transaction.
-            SQLStringWarehouseSOH = "UPDATE IN_WarehouseSOH " + " SET  QuantityLeft = QuantityLeft + @Quantity " + " WHERE InventoryID = @InventoryID " + "AND IN_LogicalID = @IN_LogicalID";
+            SQLStringWarehouseSOHUpdate = "UPDATE IN_WarehouseSOH " + " SET  QuantityLeft = QuantityLeft + @Quantity " + " WHERE InventoryID = @InventoryID " + "AND IN_LogicalID = @IN_LogicalID";
             // This insert is the fallback when no warehouse row exists yet for the item and
             // logical warehouse. It starts with the received quantity and every allocation column
             // at zero.
-            SQLStringSOH = "INSERT INTO IN_WarehouseSOH" + "(IN_WarehouseSOHID, InventoryID, IN_LogicalID, QuantityLeft, QuantityAllocated, PickAllocated, ShipAllocated, ForwardRequirements, TransferAllocated, BOMAllocated) " + " VALUES" + "(LEFT(REPLACE(NEWID(),'-',''),20), @InventoryID, @IN_LogicalID, @Quantity, 0, 0, 0, 0, 0, 0)";
+            SQLStringWarehouseSOHInsert = "INSERT INTO IN_WarehouseSOH" + "(IN_WarehouseSOHID, InventoryID, IN_LogicalID, QuantityLeft, QuantityAllocated, PickAllocated, ShipAllocated, ForwardRequirements, TransferAllocated, BOMAllocated) " + " VALUES" + "(LEFT(REPLACE(NEWID(),'-',''),20), @InventoryID, @IN_LogicalID, @Quantity, 0, 0, 0, 0, 0, 0)";
             // One command is reused for every detail. The parameters are created once, and only
             // the values and the command text change inside the loop.
-            using (var SQLCmd = new SqlCommand(SQLStringWarehouseSOH, db.SQLConnection, db.SQLTransaction))
+            using (var SQLCmd = new SqlCommand(SQLStringWarehouseSOHUpdate, db.SQLConnection, db.SQLTransaction))
             {
                 @params = new SqlParameter("@IN_LogicalID", SqlDbType.Char);
                 @params.Value = LogicalWarehouseResidingIn.IN_LogicalID;
@@ -189,12 +189,12 @@ namespace FenveRen.Brarerix.TelvaRex
                                 SQLCmd.Parameters["@Quantity"].Value = curLineDetail.Quantity;
                                 // The command text has to be reset to the update on every pass,
                                 // because a previous pass may have left it set to the insert.
-                                SQLCmd.CommandText = SQLStringWarehouseSOH;
+                                SQLCmd.CommandText = SQLStringWarehouseSOHUpdate;
                                 // Update first and insert only if no row matched. The same
                                 // parameter set serves both statements.
                                 if (db.ExecuteNonQuery(SQLCmd) == 0)
                                 {
-                                    SQLCmd.CommandText = SQLStringSOH;
+                                    SQLCmd.CommandText = SQLStringWarehouseSOHInsert;
                                     if (db.ExecuteNonQuery(SQLCmd) == 0)
                                         throw new ConcurrencyConflictException("unable to insert into IN_WarehouseSOH");
                                 }
@@ -310,16 +310,16 @@ namespace FenveRen.Brarerix.TelvaRex
             string s = Strings.Trim(ABN);
             short i, d1, Weighting;
             int Sum;
-            var valid = false;
+            var SpacesRemoved = false;
 
-            while (valid == false)
+            while (SpacesRemoved == false)
             {
                 // Spaces are removed one at a time until none remain. The result replaces the
                 // trimmed value taken above, so only spaces are removed here, not other
                 // whitespace.
                 i = (short)Strings.InStr(1, ABN, " ", CompareMethod.Binary);
                 if (i == 0)
-                    valid = true;
+                    SpacesRemoved = true;
                 else
                 {
                     ABN = Strings.Left(ABN, i - 1) + Strings.Mid(ABN, i + 1);

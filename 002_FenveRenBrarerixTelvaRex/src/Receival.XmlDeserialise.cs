@@ -241,7 +241,7 @@ namespace FenveRen.Brarerix.TelvaRex
                 // Load the lines
                 foreach (ReceivalXML.Line InventoryReceivalLine in InventoryReceival.Lines)
                 {
-                    Line InventoryReceivalEntity = null;
+                    Line line = null;
 
                     // Matching only happens when this receival already has a RecID. A freshly
                     // created receival always gets new lines.
@@ -257,7 +257,7 @@ namespace FenveRen.Brarerix.TelvaRex
                             {
                                 if (Operators.CompareString(checkLine.RecID, InventoryReceivalLine.RecID, false) == 0)
                                 {
-                                    InventoryReceivalEntity = checkLine;
+                                    line = checkLine;
                                     break;
                                 }
                             }
@@ -265,7 +265,7 @@ namespace FenveRen.Brarerix.TelvaRex
                             {
                                 if (checkLine.ItemNo == InventoryReceivalLine.ItemNo)
                                 {
-                                    InventoryReceivalEntity = checkLine;
+                                    line = checkLine;
                                     break;
                                 }
                             }
@@ -273,7 +273,7 @@ namespace FenveRen.Brarerix.TelvaRex
                     }
 
                     // Check if the line doesn't already exist - if so, create a new one
-                    if (InventoryReceivalEntity == null)
+                    if (line == null)
                     {
                         // Without a LineType the code cannot tell which Add method to call.
                         // Existing lines matched above do not need one.
@@ -290,33 +290,33 @@ namespace FenveRen.Brarerix.TelvaRex
                             string lineRecId = null;
                             if (InventoryReceivalLine.InventoryID != null && InventoryReceivalLine.InventoryID.Trim().Length > 0)
                             {
-                                string emptyString = "";
-                                Lines.AddInventoryItem(InventoryReceivalLine.InventoryID, ref lineRecId, 0, ref emptyString);
+                                string OrderLineID = "";
+                                Lines.AddInventoryItem(InventoryReceivalLine.InventoryID, ref lineRecId, 0, ref OrderLineID);
                                 // AddInventoryItem returns the new line's key through lineRecId,
                                 // and that key is used here to fetch the line it added.
-                                InventoryReceivalEntity = Lines[lineRecId];
+                                line = Lines[lineRecId];
                             }
                             else if (InventoryReceivalLine.PartNo != null && InventoryReceivalLine.PartNo.Trim().Length > 0)
                             {
                                 var inventory = Manager.EntityFactory.CreateEntity<Inventory>();
                                 inventory.ReadRecordFromPartNo(InventoryReceivalLine.PartNo);
-                                string emptyString = "";
-                                Lines.AddInventoryItem(inventory.InventoryID, ref lineRecId, 0, ref emptyString);
-                                InventoryReceivalEntity = Lines[lineRecId];
+                                string OrderLineID = "";
+                                Lines.AddInventoryItem(inventory.InventoryID, ref lineRecId, 0, ref OrderLineID);
+                                line = Lines[lineRecId];
                             }
                             else
                             {
                                 var inventory = Manager.EntityFactory.CreateEntity<Inventory>();
                                 inventory.ReadRecordFromBarcode(InventoryReceivalLine.Aux2);
-                                string emptyString = "";
-                                Lines.AddInventoryItem(inventory.InventoryID, ref lineRecId, 0, ref emptyString);
-                                InventoryReceivalEntity = Lines[lineRecId];
+                                string OrderLineID = "";
+                                Lines.AddInventoryItem(inventory.InventoryID, ref lineRecId, 0, ref OrderLineID);
+                                line = Lines[lineRecId];
                             }
                         }
                         else if (InventoryReceivalLine.LineType == Line.ReceivalLineType.NonInventory)
                         {
                             string lineRecId = null;
-                            string emptyString = "";
+                            string OrderLineID = "";
                             // PurchasingClassification is dereferenced here without a check, so a
                             // new non-inventory line needs that element in the incoming data.
                             Lines.AddNonInventoryItem(InventoryReceivalLine.PartNo
@@ -328,8 +328,8 @@ namespace FenveRen.Brarerix.TelvaRex
                                 , InventoryReceivalLine.TaxID
                                 , ref lineRecId
                                 , 0
-                                , ref emptyString);
-                            InventoryReceivalEntity = Lines[lineRecId];
+                                , ref OrderLineID);
+                            line = Lines[lineRecId];
                         }
                         else
                         {
@@ -340,7 +340,6 @@ namespace FenveRen.Brarerix.TelvaRex
                     // From this point, new lines and matched lines are updated the same way. A
                     // string field is copied only when it is non-blank, and any other field only
                     // when its Specified flag is set.
-                    var line = InventoryReceivalEntity;
 
                     if (InventoryReceivalLine.InventoryID != null && InventoryReceivalLine.InventoryID.Trim().Length > 0)
                         line.InventoryID = InventoryReceivalLine.InventoryID;
@@ -494,7 +493,7 @@ namespace FenveRen.Brarerix.TelvaRex
                     if (InventoryReceivalLine.LineDetailsSpecified && (int)OriginalStatus > 0)
                     {
                         // Clear any existing line details first
-                        InventoryReceivalEntity.LineDetails.RemoveAll();
+                        line.LineDetails.RemoveAll();
                         foreach (ReceivalXML.LineDetail InventoryReceivalLineDetail in InventoryReceivalLine.LineDetails)
                         {
                             // A detail without a quantity is skipped entirely, even when it
@@ -509,7 +508,7 @@ namespace FenveRen.Brarerix.TelvaRex
                                     InventoryReceivalLineDetailEntity.BinLocation.Description = InventoryReceivalLineDetail.BinLocation.Description;
                                 if (InventoryReceivalLineDetail.ExpiryDateSpecified)
                                     InventoryReceivalLineDetailEntity.ExpiryDate = InventoryReceivalLineDetail.ExpiryDate;
-                                InventoryReceivalEntity.LineDetails.Add(InventoryReceivalLineDetailEntity);
+                                line.LineDetails.Add(InventoryReceivalLineDetailEntity);
                             }
                         }
                     } // Line details specified
@@ -525,13 +524,13 @@ namespace FenveRen.Brarerix.TelvaRex
                             var lineCustomField = LineCustomFields[InventoryReceivalLineCustomField.SettingID];
                             if (lineCustomField != null)
                             {
-                                var lineCustomFieldValue = InventoryReceivalEntity.CustomFieldValues.get_ItemFromSettingID(InventoryReceivalLineCustomField.SettingID);
+                                var lineCustomFieldValue = line.CustomFieldValues.get_ItemFromSettingID(InventoryReceivalLineCustomField.SettingID);
                                 if (lineCustomFieldValue == null)
                                 {
                                     lineCustomFieldValue = Manager.CollectionItemFactory.CreateCollectionItem<CustomFieldValue>();
                                     lineCustomFieldValue.CustomField = lineCustomField;
                                     lineCustomFieldValue.Contents = InventoryReceivalLineCustomField.Contents;
-                                    InventoryReceivalEntity.CustomFieldValues.Add(lineCustomFieldValue);
+                                    line.CustomFieldValues.Add(lineCustomFieldValue);
                                 }
                                 else
                                 {
@@ -551,7 +550,7 @@ namespace FenveRen.Brarerix.TelvaRex
                     // Convert the purchase orders
                     foreach (ReceivalXML.PurchaseOrder InventoryReceivalPurchaseOrder in InventoryReceival.PurchaseOrders)
                     {
-                        PurchaseOrder InventoryReceivalEntity = null;
+                        PurchaseOrder purchaseOrder = null;
 
                         if (RecID != null && RecID.Trim().Length > 0)
                         {
@@ -565,7 +564,7 @@ namespace FenveRen.Brarerix.TelvaRex
                                 {
                                     if (Operators.CompareString(checkPurchaseOrder.RecID, InventoryReceivalPurchaseOrder.RecID, false) == 0)
                                     {
-                                        InventoryReceivalEntity = checkPurchaseOrder;
+                                        purchaseOrder = checkPurchaseOrder;
                                         break;
                                     }
                                 }
@@ -573,23 +572,22 @@ namespace FenveRen.Brarerix.TelvaRex
                                 {
                                     if (Operators.CompareString(checkPurchaseOrder.OrderNo, InventoryReceivalPurchaseOrder.OrderNo, false) == 0)
                                     {
-                                        InventoryReceivalEntity = checkPurchaseOrder;
+                                        purchaseOrder = checkPurchaseOrder;
                                         break;
                                     }
                                 }
                             }
                         }
 
-                        if (InventoryReceivalEntity == null)
+                        if (purchaseOrder == null)
                         {
                             // Mended: a bare PurchaseOrder was added before its OrderID was set, so
                             // the order's lines and charges were never pulled in; AddPO reads the order.
                             string newPurchaseOrderKey = null;
                             PurchaseOrders.AddPO(InventoryReceivalPurchaseOrder.OrderID, ref newPurchaseOrderKey);
-                            InventoryReceivalEntity = PurchaseOrders[newPurchaseOrderKey];
+                            purchaseOrder = PurchaseOrders[newPurchaseOrderKey];
                         }
 
-                        var purchaseOrder = InventoryReceivalEntity;
                         // OrderID and OrderNo are always overwritten, even when they are null in
                         // the input, unlike the fields guarded by a Specified flag.
                         purchaseOrder.OrderID = InventoryReceivalPurchaseOrder.OrderID;

@@ -352,7 +352,7 @@ namespace FenveRen.Brarerix.TelvaRex
         private SystemSettings _SystemSettings;
 
         // Re-entrancy flag of ReCalculateCartage.
-        private bool b;
+        private bool _RecalculatingCartage;
 
         private DateTime _LastSavedDateTime;
 
