@@ -1335,8 +1335,8 @@ namespace FenveRen.Brarerix.TelvaRex
       // warehouse before it is posted. LedgerAccount1 and LedgerAccount2 are reused as ref
       // targets, so each mask call overwrites the value used by the next posting.
       string WarehouseMask = Conversions.ToString(this.Manager.GetWarehouseMask(this.Lines.Receival.LogicalWarehouseResidingIn.IN_LogicalID));
-      Account LedgerAccount1 = (Account) null;
-      Account LedgerAccount2 = (Account) null;
+      Account LedgerAccount1 = null;
+      Account LedgerAccount2 = null;
       // Every journal line from a note line carries the same remark, and the note's GRN number as
       // its reference.
       string Remark = "Receive Inventory";
@@ -1595,48 +1595,48 @@ namespace FenveRen.Brarerix.TelvaRex
         using (SqlCommand cmd = new SqlCommand(cmdText, db.SQLConnection, db.SQLTransaction))
         {
           SqlParameter parameter = new SqlParameter("@SourceID", SqlDbType.Char);
-          parameter.Value = (object) this.RecID;
+          parameter.Value = this.RecID;
           cmd.Parameters.Add(parameter);
           if (this.InsertFlag)
           {
             parameter = new SqlParameter("@PackSlipID", SqlDbType.Char);
-            parameter.Value = (object) this.Lines.Receival.RecID;
+            parameter.Value = this.Lines.Receival.RecID;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@OrderID", SqlDbType.Char);
-            parameter.Value = (object) this._PurchaseOrderLine.OrderID;
+            parameter.Value = this._PurchaseOrderLine.OrderID;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@OrderLineID", SqlDbType.Char);
-            parameter.Value = (object) this._PurchaseOrderLine.RecID;
+            parameter.Value = this._PurchaseOrderLine.RecID;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@InventoryID", SqlDbType.Char);
-            parameter.Value = (object) this.InventoryID;
+            parameter.Value = this.InventoryID;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@PartNo", SqlDbType.VarChar);
-            parameter.Value = (object) this.PartNo;
+            parameter.Value = this.PartNo;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@Description", SqlDbType.VarChar);
-            parameter.Value = (object) this.Description;
+            parameter.Value = this.Description;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@SuppPartNo", SqlDbType.VarChar);
-            parameter.Value = (object) this.SupplierPartNo;
+            parameter.Value = this.SupplierPartNo;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@LineType", SqlDbType.SmallInt);
-            parameter.Value = (object) this.LineType;
+            parameter.Value = this.LineType;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@DecimalPlaces", SqlDbType.SmallInt);
-            parameter.Value = (object) this.QuantityDecimalPlaces;
+            parameter.Value = this.QuantityDecimalPlaces;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@ClassificationID", SqlDbType.Char);
-            parameter.Value = (object) this.ClassificationID;
+            parameter.Value = this.ClassificationID;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@ClassDescription", SqlDbType.VarChar);
-            parameter.Value = (object) this.ClassificationDescription;
+            parameter.Value = this.ClassificationDescription;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@FXDecimalPlaces", SqlDbType.SmallInt);
-            parameter.Value = (object) this.FXDecimalPlaces;
+            parameter.Value = this.FXDecimalPlaces;
             cmd.Parameters.Add(parameter);
             parameter = new SqlParameter("@HomeDecimalPlaces", SqlDbType.SmallInt);
-            parameter.Value = (object) this.HomeDecimalPlaces;
+            parameter.Value = this.HomeDecimalPlaces;
             cmd.Parameters.Add(parameter);
           }
           else
@@ -1645,31 +1645,31 @@ namespace FenveRen.Brarerix.TelvaRex
             // LastSavedDateTime read earlier. If another save got in first, no row matches and the
             // check below throws.
             parameter = new SqlParameter("@LastSavedDateTime", SqlDbType.DateTime);
-            parameter.Value = (object) this.LastSavedDateTime;
+            parameter.Value = this.LastSavedDateTime;
             cmd.Parameters.Add(parameter);
           }
           parameter = new SqlParameter("@Quantity", SqlDbType.Decimal);
-          parameter.Value = (object) this.Quantity;
+          parameter.Value = this.Quantity;
           cmd.Parameters.Add(parameter);
           // SuppliersCost stores the foreign cost, and HomeSuppliersCost below stores the home
           // cost. The column names do not follow the property names.
           parameter = new SqlParameter("@SuppliersCost", SqlDbType.Decimal);
-          parameter.Value = (object) this.FXCost;
+          parameter.Value = this.FXCost;
           cmd.Parameters.Add(parameter);
           // The stored LineNumber comes from ItemNo, the item's position in the collection, not
           // from _LineNumber.
           parameter = new SqlParameter("@LineNumber", SqlDbType.SmallInt);
-          parameter.Value = (object) this.ItemNo;
+          parameter.Value = this.ItemNo;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@TaxAmount", SqlDbType.Decimal);
-          parameter.Value = (object) this.TaxAmount;
+          parameter.Value = this.TaxAmount;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@TaxID", SqlDbType.Char);
           // A blank TaxID is stored as NULL, not as an empty or padded string.
           parameter.Value = this.TaxID == null || this.TaxID.Trim().Length <= 0 ? (object) DBNull.Value : (object) this.TaxID;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@TaxRate", SqlDbType.Decimal);
-          parameter.Value = (object) this.TaxRate;
+          parameter.Value = this.TaxRate;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@JB_JobStages_RecID", SqlDbType.Char);
           // A job stage with no RecID is stored as NULL. JobCostingStage itself must not be null;
@@ -1677,46 +1677,46 @@ namespace FenveRen.Brarerix.TelvaRex
           parameter.Value = this.JobCostingStage.RecID == null || this.JobCostingStage.RecID.Trim().Length == 0 ? (object) DBNull.Value : (object) this.JobCostingStage.RecID;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@HomeSuppliersCost", SqlDbType.Decimal);
-          parameter.Value = (object) this.Cost;
+          parameter.Value = this.Cost;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@CurrencyRateUsed", SqlDbType.Decimal);
-          parameter.Value = (object) this.CurrencyRateUsed;
+          parameter.Value = this.CurrencyRateUsed;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@POClassID", SqlDbType.Char);
-          parameter.Value = (object) this.PurchasingClassification.ClassificationID;
+          parameter.Value = this.PurchasingClassification.ClassificationID;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@PostedToWIP", SqlDbType.Bit);
-          parameter.Value = (object) this.PostedToWIP;
+          parameter.Value = this.PostedToWIP;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@JobCharge", SqlDbType.Decimal);
-          parameter.Value = (object) this.JobCharge;
+          parameter.Value = this.JobCharge;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@LineTotalExTax", SqlDbType.Decimal);
-          parameter.Value = (object) this.LineTotalExTax;
+          parameter.Value = this.LineTotalExTax;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@UnitIncTax", SqlDbType.Decimal);
-          parameter.Value = (object) this.UnitIncTax;
+          parameter.Value = this.UnitIncTax;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@LineTotalIncTax", SqlDbType.Decimal);
-          parameter.Value = (object) this.LineTotalIncTax;
+          parameter.Value = this.LineTotalIncTax;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@FXLineTotalExTax", SqlDbType.Decimal);
-          parameter.Value = (object) this.FXLineTotalExTax;
+          parameter.Value = this.FXLineTotalExTax;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@ChangeSourceIsFromPurchaseOrderLine", SqlDbType.Bit);
-          parameter.Value = (object) this.ChangeSourceIsFromPurchaseOrderLine;
+          parameter.Value = this.ChangeSourceIsFromPurchaseOrderLine;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@UnitChanged", SqlDbType.Bit);
-          parameter.Value = (object) this.UnitChanged;
+          parameter.Value = this.UnitChanged;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@FXChanged", SqlDbType.Bit);
-          parameter.Value = (object) this.FXChanged;
+          parameter.Value = this.FXChanged;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@ExChanged", SqlDbType.Bit);
-          parameter.Value = (object) this.ExChanged;
+          parameter.Value = this.ExChanged;
           cmd.Parameters.Add(parameter);
           parameter = new SqlParameter("@TaxRateChanged", SqlDbType.Bit);
-          parameter.Value = (object) this.TaxRateChanged;
+          parameter.Value = this.TaxRateChanged;
           cmd.Parameters.Add(parameter);
           // Zero rows affected means the row was changed or removed by someone else. This is
           // raised as a concurrency conflict, not ignored.
@@ -1732,7 +1732,7 @@ namespace FenveRen.Brarerix.TelvaRex
         using (SqlCommand cmd = new SqlCommand(cmdText, db.SQLConnection, db.SQLTransaction))
         {
           SqlParameter parameter = new SqlParameter("@SourceID", SqlDbType.Char);
-          parameter.Value = (object) this.RecID;
+          parameter.Value = this.RecID;
           cmd.Parameters.Add(parameter);
           if (db.ExecuteNonQuery(cmd) == 0)
             throw new ConcurrencyConflictException("unable to delete from RE_Lines");
@@ -1826,34 +1826,34 @@ namespace FenveRen.Brarerix.TelvaRex
           if ((lArgumentsSupplied & Line.GetLineDetailsArguments.e_GetLineDetailsArguments_SOHID) == Line.GetLineDetailsArguments.e_GetLineDetailsArguments_SOHID)
           {
             SqlParameter sqlParameter = new SqlParameter("@LinkID", SqlDbType.Char);
-            sqlParameter.Value = (object) lSOHID;
+            sqlParameter.Value = lSOHID;
             sqlCommand.Parameters.Add(sqlParameter);
           }
           if ((lArgumentsSupplied & Line.GetLineDetailsArguments.e_GetLineDetailsArguments_SerialNo) == Line.GetLineDetailsArguments.e_GetLineDetailsArguments_SerialNo)
           {
             SqlParameter sqlParameter = new SqlParameter("@SerialNo", SqlDbType.VarChar);
-            sqlParameter.Value = (object) lSerialNo;
+            sqlParameter.Value = lSerialNo;
             sqlCommand.Parameters.Add(sqlParameter);
           }
           if ((lArgumentsSupplied & Line.GetLineDetailsArguments.e_GetLineDetailsArguments_BinLocation) == Line.GetLineDetailsArguments.e_GetLineDetailsArguments_BinLocation)
           {
             SqlParameter sqlParameter = new SqlParameter("@BinLocationDesc", SqlDbType.VarChar);
-            sqlParameter.Value = (object) lBinLocation;
+            sqlParameter.Value = lBinLocation;
             sqlCommand.Parameters.Add(sqlParameter);
           }
           if ((lArgumentsSupplied & Line.GetLineDetailsArguments.e_GetLineDetailsArguments_LogicalID) == Line.GetLineDetailsArguments.e_GetLineDetailsArguments_LogicalID)
           {
             SqlParameter sqlParameter = new SqlParameter("@IN_LogicalID1", SqlDbType.Char);
-            sqlParameter.Value = (object) lLogicalID;
+            sqlParameter.Value = lLogicalID;
             sqlCommand.Parameters.Add(sqlParameter);
           }
           SqlParameter sqlParameter1 = new SqlParameter("@InventoryID", SqlDbType.Char);
-          sqlParameter1.Value = (object) this.InventoryID;
+          sqlParameter1.Value = this.InventoryID;
           sqlCommand.Parameters.Add(sqlParameter1);
           // @IN_LogicalID is always added, even when the LogicalID flag is set, because the
           // exclusion subqueries always use it.
           SqlParameter sqlParameter2 = new SqlParameter("@IN_LogicalID", SqlDbType.Char);
-          sqlParameter2.Value = (object) this.Lines.Receival.LogicalWarehouseResidingIn.IN_LogicalID;
+          sqlParameter2.Value = this.Lines.Receival.LogicalWarehouseResidingIn.IN_LogicalID;
           sqlCommand.Parameters.Add(sqlParameter2);
           reader = db.ExecuteReader(sqlCommand);
           while (reader.Read())
@@ -1869,7 +1869,7 @@ namespace FenveRen.Brarerix.TelvaRex
                 Line OtherLine = (Line) enumerator1.Current;
                 // Other physical inventory lines for the same item on this note may have already
                 // claimed this stock in details that are not yet saved.
-                if (Operators.CompareString(OtherLine.InventoryID, this._InventoryID, false) == 0 & OtherLine.PhysicalItem && OtherLine.LineType != Line.ReceivalLineType.NonInventory && !OtherLine.Equals((object) this))
+                if (Operators.CompareString(OtherLine.InventoryID, this._InventoryID, false) == 0 & OtherLine.PhysicalItem && OtherLine.LineType != Line.ReceivalLineType.NonInventory && !OtherLine.Equals(this))
                 {
                   IEnumerator enumerator2 = OtherLine.LineDetails.GetEnumerator();
                   try
@@ -1927,7 +1927,7 @@ namespace FenveRen.Brarerix.TelvaRex
         // The request must be met exactly. Any shortfall throws, naming the part and line.
         if (Decimal.Compare(AllocatedQuantity, lQuantity) != 0)
           throw new Exception("Insufficient Quantity Is Available for this item (Part " + this._PartNo + ", Line " + Conversions.ToString(this._LineNumber) + ")");
-        db = (database) null;
+        db = null;
       }
       finally
       {
@@ -1947,7 +1947,7 @@ namespace FenveRen.Brarerix.TelvaRex
         {
           // For inventory lines, the charge comes from the job costing cost entry logic, using a
           // single unit.
-          FenveRen.Brarerix.BrarerixJobCosting.CostEntry.CostEntry businessLogic = (FenveRen.Brarerix.BrarerixJobCosting.CostEntry.CostEntry) this.Manager.BusinessLogicFactory.CreateBusinessLogic<FenveRen.Brarerix.BrarerixJobCosting.CostEntry.CostEntry>((IBrarerixForm) null);
+          FenveRen.Brarerix.BrarerixJobCosting.CostEntry.CostEntry businessLogic = this.Manager.BusinessLogicFactory.CreateBusinessLogic<FenveRen.Brarerix.BrarerixJobCosting.CostEntry.CostEntry>((IBrarerixForm) null);
           businessLogic.OperationMode = FenveRen.Brarerix.BrarerixJobCosting.CostEntry.CostEntry.ItemType.Components;
           businessLogic.Reference = this.Lines.Receival.GRNNo;
           FenveRen.Brarerix.BrarerixJobCosting.CostEntry.Line entity = new FenveRen.Brarerix.BrarerixJobCosting.CostEntry.Line(this.Manager);
@@ -1966,7 +1966,7 @@ namespace FenveRen.Brarerix.TelvaRex
           // Line types other than Inventory and NonInventory get no charge.
           if (this.LineType != Line.ReceivalLineType.NonInventory)
             return;
-          FenveRen.Brarerix.BrarerixJobCosting.Job businessLogic = (FenveRen.Brarerix.BrarerixJobCosting.Job) this.Manager.BusinessLogicFactory.CreateBusinessLogic<FenveRen.Brarerix.BrarerixJobCosting.Job>((IBrarerixForm) null);
+          FenveRen.Brarerix.BrarerixJobCosting.Job businessLogic = this.Manager.BusinessLogicFactory.CreateBusinessLogic<FenveRen.Brarerix.BrarerixJobCosting.Job>((IBrarerixForm) null);
           businessLogic.ReadRecord(FenveRen.Brarerix.BrarerixJobCosting.Job.ReadModes.RecID, FenveRen.Brarerix.BrarerixJobCosting.Job.SeedTypes.JobNo, this.JobCostingStage.CostCentre.Job.JobNo, "");
           // For non-inventory lines, the job is read from the stage's cost centre so its
           // subcontract markup percentage can be applied.
@@ -2151,7 +2151,7 @@ namespace FenveRen.Brarerix.TelvaRex
         serialiseStartEvent = this.DTOSerialiseStartEvent;
       if (serialiseStartEvent == null)
         return;
-      serialiseStartEvent((object) this, new EventArgs());
+      serialiseStartEvent(this, new EventArgs());
     }
 
     /// <summary>Raises the DTOSerialiseEnd event</summary>
@@ -2173,7 +2173,7 @@ namespace FenveRen.Brarerix.TelvaRex
         deserialiseStartEvent = this.DTODeserialiseStartEvent;
       if (deserialiseStartEvent == null)
         return;
-      deserialiseStartEvent((object) this, new EventArgs(), ref DTO);
+      deserialiseStartEvent(this, new EventArgs(), ref DTO);
     }
 
     /// <summary>Raises the DTODeserialiseEnd event</summary>
@@ -2184,7 +2184,7 @@ namespace FenveRen.Brarerix.TelvaRex
         deserialiseEndEvent = this.DTODeserialiseEndEvent;
       if (deserialiseEndEvent == null)
         return;
-      deserialiseEndEvent((object) this, new EventArgs(), ref DTO);
+      deserialiseEndEvent(this, new EventArgs(), ref DTO);
     }
 
     /// <summary>

@@ -95,17 +95,16 @@ public class LineDetailCollection : BrarerixCollection<LineDetail>, IBrarerixDTO
                 {
 
                     LineDetail LineDetailEntity = Manager.CollectionItemFactory.CreateCollectionItem<LineDetail>();
-                    var _with2 = LineDetailEntity;
-                    _with2.RecID = Conversions.ToString(DB.Sanitise(SQLReader, "RecID"));
-                    _with2.LinkID = Conversions.ToString(DB.Sanitise(SQLReader, "LinkID"));
-                    _with2.Quantity = Conversions.ToDecimal(DB.Sanitise(SQLReader, "Quantity"));
-                    _with2.SerialNo = Conversions.ToString(DB.Sanitise(SQLReader, "SerialNo"));
-                    _with2.BinLocation.RecID = Conversions.ToString(DB.Sanitise(SQLReader, "BinLocationRecID"));
-                    _with2.BinLocation.Description = Conversions.ToString(DB.Sanitise(SQLReader, "BinLocationDescription"));
-                    _with2.LastSavedDateTime = Conversions.ToDate(DB.Sanitise(SQLReader, "LastSavedDateTime"));
-                    _with2.RowHash = (byte[])DB.Sanitise(SQLReader, "RowHash");
-                    _with2.ExpiryDate = Conversions.ToDate(DB.Sanitise(SQLReader, "ExpiryDate"));
-                    _with2.ItemNo = Conversions.ToInteger(DB.Sanitise(SQLReader, "ItemNo"));
+                    LineDetailEntity.RecID = Conversions.ToString(DB.Sanitise(SQLReader, "RecID"));
+                    LineDetailEntity.LinkID = Conversions.ToString(DB.Sanitise(SQLReader, "LinkID"));
+                    LineDetailEntity.Quantity = Conversions.ToDecimal(DB.Sanitise(SQLReader, "Quantity"));
+                    LineDetailEntity.SerialNo = Conversions.ToString(DB.Sanitise(SQLReader, "SerialNo"));
+                    LineDetailEntity.BinLocation.RecID = Conversions.ToString(DB.Sanitise(SQLReader, "BinLocationRecID"));
+                    LineDetailEntity.BinLocation.Description = Conversions.ToString(DB.Sanitise(SQLReader, "BinLocationDescription"));
+                    LineDetailEntity.LastSavedDateTime = Conversions.ToDate(DB.Sanitise(SQLReader, "LastSavedDateTime"));
+                    LineDetailEntity.RowHash = (byte[])DB.Sanitise(SQLReader, "RowHash");
+                    LineDetailEntity.ExpiryDate = Conversions.ToDate(DB.Sanitise(SQLReader, "ExpiryDate"));
+                    LineDetailEntity.ItemNo = Conversions.ToInteger(DB.Sanitise(SQLReader, "ItemNo"));
 
                     Add(LineDetailEntity);
                 }
@@ -133,26 +132,25 @@ public class LineDetailCollection : BrarerixCollection<LineDetail>, IBrarerixDTO
     {
         LineDetail LineDetailEntity = Manager.CollectionItemFactory.CreateCollectionItem<LineDetail>();
 
-        var _with8 = LineDetailEntity;
-        _with8.Quantity = Quantity;
-        _with8.SerialNo = SerialNo;
+        LineDetailEntity.Quantity = Quantity;
+        LineDetailEntity.SerialNo = SerialNo;
         // A blank or whitespace-only description means the bin is looked up: the inventory item's
         // default bin in the receival's logical warehouse, or the warehouse default when the line
         // has no inventory ID. A null description throws here.
         if (BinLocationDescription.Trim().Length == 0)
         {
             if (Line.InventoryID.Trim().Length > 0)
-                _with8.BinLocation.ReadDefaultRecordForInventory(Line.InventoryID, Line.Lines.Receival.LogicalWarehouseResidingIn);
+                LineDetailEntity.BinLocation.ReadDefaultRecordForInventory(Line.InventoryID, Line.Lines.Receival.LogicalWarehouseResidingIn);
             else
             {
-                _with8.BinLocation.ReadDefaultRecordForWarehouse(Line.Lines.Receival.LogicalWarehouseResidingIn);
+                LineDetailEntity.BinLocation.ReadDefaultRecordForWarehouse(Line.Lines.Receival.LogicalWarehouseResidingIn);
             }
         }
         else
         {
-            _with8.BinLocation.Description = BinLocationDescription;
+            LineDetailEntity.BinLocation.Description = BinLocationDescription;
         }
-        _with8.ExpiryDate = ExpiryDate;
+        LineDetailEntity.ExpiryDate = ExpiryDate;
 
         Add(LineDetailEntity);
 
@@ -222,8 +220,7 @@ public class LineDetailCollection : BrarerixCollection<LineDetail>, IBrarerixDTO
 
         foreach (LineDetail LineDetailEntity in this)
         {
-            var _with3 = LineDetailEntity;
-            GoodsReceivedNoteLineDetail DTOLineDetail = _with3.DTO_Serialise();
+            GoodsReceivedNoteLineDetail DTOLineDetail = LineDetailEntity.DTO_Serialise();
             DetailLines.Add(DTOLineDetail);
         }
         // The end handlers may replace the list by reference; the returned list is whatever they

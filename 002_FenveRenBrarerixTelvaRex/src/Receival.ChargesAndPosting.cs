@@ -359,9 +359,6 @@ namespace FenveRen.Brarerix.TelvaRex
             WarehouseColumnName = "IN_LogicalID";
             
             
-            //Setup Date
-        	DateTime sqlDateTime = Manager.Database.SysDateTime;
-        	
         	//Setup Creditor
         	_Creditor = Manager.EntityFactory.CreateEntity<Creditor>();
         	
@@ -437,7 +434,7 @@ namespace FenveRen.Brarerix.TelvaRex
 									// exactly. For example, Inc 110.00 at 10% gives 100.00 ex and
 									// 10.00 tax.
 									this.Freight = Manager.ToMoneyDP(_FreightInc / (1+(FreightTaxRate/100)),
-									                                  (int)(SystemSettings.MoneyDecimalPlaces));
+									                                  SystemSettings.MoneyDecimalPlaces);
 							        this.FreightTaxAmount = _FreightInc - Freight;
 									break;
 							}
@@ -459,7 +456,7 @@ namespace FenveRen.Brarerix.TelvaRex
 									break;
 								case CartageChangeSource.IncAmount:
 									this.Duty = Manager.ToMoneyDP(_DutyInc / (1+(DutyTaxRate/100)),
-									                                  (int)(SystemSettings.MoneyDecimalPlaces));
+									                                  SystemSettings.MoneyDecimalPlaces);
 							        this.DutyTaxAmount = _DutyInc - Duty;
 									break;
 							}
@@ -481,7 +478,7 @@ namespace FenveRen.Brarerix.TelvaRex
 									break;
 								case CartageChangeSource.IncAmount:
 									this.Insurance = Manager.ToMoneyDP(_InsuranceInc / (1+(InsuranceTaxRate/100)),
-									                                  (int)(SystemSettings.MoneyDecimalPlaces));
+									                                  SystemSettings.MoneyDecimalPlaces);
 							        this.InsuranceTaxAmount = _InsuranceInc - Insurance;
 									break;
 							}

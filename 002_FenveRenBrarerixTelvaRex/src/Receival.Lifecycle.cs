@@ -219,8 +219,7 @@ namespace FenveRen.Brarerix.TelvaRex
 
             // A GUID with the dashes removed is 32 hex characters, and the first 20 of them become
             // the new RecID.
-            var NewRecID = Strings.Left(Guid.NewGuid().ToString().Replace("-", ""), 20);
-            RecID = NewRecID;
+            RecID = Strings.Left(Guid.NewGuid().ToString().Replace("-", ""), 20);
 
             GRNNo = "";
             _Status = Statuses.UnActivated;
@@ -355,8 +354,7 @@ namespace FenveRen.Brarerix.TelvaRex
 
             // The new id is built the same way as in Copy: the first 20 hex characters of a GUID
             // without dashes.
-            string RecNo = Strings.Left(Guid.NewGuid().ToString().Replace("-", ""), 20);
-            RecID = RecNo;
+            RecID = Strings.Left(Guid.NewGuid().ToString().Replace("-", ""), 20);
 
             _Creditor.ReadRecord(CreditorID);
 
@@ -444,7 +442,7 @@ namespace FenveRen.Brarerix.TelvaRex
                         if (_Creditor.UsesFX)
                             _Creditor.Currency.DecimalPlaces = Conversions.ToInteger(db.Sanitise(dReader, "FX_Currency_DecimalPlaces"));
                         else
-                            _Creditor.Currency.DecimalPlaces = (int)_SystemSettings.MoneyDecimalPlaces;
+                            _Creditor.Currency.DecimalPlaces = _SystemSettings.MoneyDecimalPlaces;
                         _Creditor.PO_Workflows_RecID = Conversions.ToString(db.Sanitise(dReader, "CR_Main_PO_Workflows_RecID"));
                         try
                         {

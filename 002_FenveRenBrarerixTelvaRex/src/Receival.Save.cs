@@ -384,8 +384,6 @@ namespace FenveRen.Brarerix.TelvaRex
                     string lsSQLCommand;
                     System.Data.SqlClient.SqlParameter oParm = null;
 
-                    database loDB = Manager.Database;
-
                     // A blank slip number is given the next system number before validation, so
                     // the duplicate check runs against the number that will actually be stored.
                     if (GRNNo.Trim().Length == 0) GRNNo = Manager.GetSystemNumber(Manager.SystemNumbers.Receivals);
@@ -428,7 +426,7 @@ namespace FenveRen.Brarerix.TelvaRex
 
                     if (lsSQLCommand.Length > 0)
                     {
-                        using (System.Data.SqlClient.SqlCommand loCmd = new System.Data.SqlClient.SqlCommand(lsSQLCommand, loDB.SQLConnection, loDB.SQLTransaction))
+                        using (System.Data.SqlClient.SqlCommand loCmd = new System.Data.SqlClient.SqlCommand(lsSQLCommand, db.SQLConnection, db.SQLTransaction))
                         {
                             // These parameters only appear in the INSERT statement.
                             if (base.InsertFlag == true)
@@ -533,7 +531,7 @@ namespace FenveRen.Brarerix.TelvaRex
 
                             // Zero rows affected means the row was changed or removed by someone
                             // else since it was read, or the insert wrote nothing.
-                            if (loDB.ExecuteNonQuery(loCmd) == 0)
+                            if (db.ExecuteNonQuery(loCmd) == 0)
                             {
                                 throw new ConcurrencyConflictException("Unable to " + (InsertFlag ? "insert into" : "update") + " table RE_Main");
                             }
@@ -552,7 +550,7 @@ namespace FenveRen.Brarerix.TelvaRex
                     if (_IsReversal && InsertFlag)
                     {
                         lsSQLCommand = "INSERT INTO RE_Reversal(RecID, Reversed_RE_Main_RecID, Reversal_RE_Main_RecID) VALUES (@RecID, @Reversed_RE_Main_RecID, @Reversal_RE_Main_RecID)";
-                        using (System.Data.SqlClient.SqlCommand loCmd = new System.Data.SqlClient.SqlCommand(lsSQLCommand, loDB.SQLConnection, loDB.SQLTransaction))
+                        using (System.Data.SqlClient.SqlCommand loCmd = new System.Data.SqlClient.SqlCommand(lsSQLCommand, db.SQLConnection, db.SQLTransaction))
                         {
                             oParm = new System.Data.SqlClient.SqlParameter("@RecID", System.Data.SqlDbType.UniqueIdentifier);
                             oParm.Value = System.Guid.NewGuid();
@@ -566,13 +564,12 @@ namespace FenveRen.Brarerix.TelvaRex
                             oParm.Value = RecID;
                             loCmd.Parameters.Add(oParm);
                             
-                            if (loDB.ExecuteNonQuery(loCmd) == 0)
+                            if (db.ExecuteNonQuery(loCmd) == 0)
                             {
                                 throw new ConcurrencyConflictException("Unable to insert into table RE_Reversal");
                             }
                         }
                     }
-                    loDB = null;
                 }
 
                 base.OnSaveEnding();
@@ -642,7 +639,7 @@ namespace FenveRen.Brarerix.TelvaRex
                     loCELine.ItemType = CostEntry.ItemType.StockIssue;
                     loCELine.LinkID = RecID;
                     loCELine.Stage.ReadRecord(loLine.JobCostingStage.RecID);
-                    loCELine.NonInventoryItem = (loLine.LineType == Line.ReceivalLineType.NonInventory) ? true : false;
+                    loCELine.NonInventoryItem = loLine.LineType == Line.ReceivalLineType.NonInventory;
                     loCELine.ComponentDescription = loLine.Description;
                     loCELine.ComponentID = loLine.InventoryID;
                     loCELine.ComponentNo = loLine.PartNo;

@@ -93,7 +93,6 @@ namespace FenveRen.Brarerix.TelvaRex
             // whichever path is taken below.
             Clear();
 
-            XmlSerializer serializer = new XmlSerializer(typeof(ReceivalXML.Receival));            
             bool fCreateNew = false;
                 
             if (InventoryReceival.RecID != null)
@@ -635,11 +634,10 @@ namespace FenveRen.Brarerix.TelvaRex
         /// </summary>
         public override void Deserialise(string XMLString)
         {
-            var InventoryReceival = new ReceivalXML.Receival();
             XmlSerializer serializer = new XmlSerializer(typeof(ReceivalXML.Receival));
             StringReader reader = new StringReader(XMLString);
 
-            InventoryReceival = (ReceivalXML.Receival)serializer.Deserialize(reader);
+            var InventoryReceival = (ReceivalXML.Receival)serializer.Deserialize(reader);
             reader.Close();
 
             Deserialise(InventoryReceival);
@@ -700,7 +698,7 @@ namespace FenveRen.Brarerix.TelvaRex
                 if (InventoryReceivalLine.LineType == Line.ReceivalLineType.Inventory)
                 {
                     _InventoryTotalQuantity += InventoryReceivalLine.Quantity;
-                    if ((decimal)InventoryReceivalLine.QuantityDecimalPlaces > _InventoryTotalQuantityDecimalPlaces)
+                    if (InventoryReceivalLine.QuantityDecimalPlaces > _InventoryTotalQuantityDecimalPlaces)
                     {
                         _InventoryTotalQuantityDecimalPlaces = InventoryReceivalLine.QuantityDecimalPlaces;
                     }

@@ -171,154 +171,150 @@ namespace FenveRen.Brarerix.TelvaRex
             // identifiers are read from it without a null check.
             foreach (Line line in Lines)
             {
-                // The local alias is cleared at the end of the iteration. The loop variable itself
-                // still holds the same line.
-                Line entity = line;
-
                 // Lines, line details and custom fields are built with or without the manager
                 // depending on the XML type's constructor. Line and LineDetail take base.Manager,
                 // while CustomField and PurchaseOrder do not.
                 FenveRen.Brarerix.TelvaRex.XML.Line serialiseLine = new TelvaRex.XML.Line(base.Manager);
-                serialiseLine.RecID = entity.RecID;
+                serialiseLine.RecID = line.RecID;
                 // QuantityOrdered and QuantityDelivered come from the purchase order line, but
                 // Quantity comes from this receival line. For example, an order of 10 with 4
                 // already delivered and 3 received now exports 10, 4 and 3.
-                serialiseLine.QuantityOrdered = entity.PurchaseOrderLine.Quantity;
+                serialiseLine.QuantityOrdered = line.PurchaseOrderLine.Quantity;
                 serialiseLine.QuantityOrderedSpecified = true;
-                serialiseLine.QuantityDelivered = entity.PurchaseOrderLine.QuantityDelivered;
+                serialiseLine.QuantityDelivered = line.PurchaseOrderLine.QuantityDelivered;
                 serialiseLine.QuantityDeliveredSpecified = true;
-                serialiseLine.OrderID = entity.PurchaseOrderLine.OrderID;
-                serialiseLine.OrderNo = entity.PurchaseOrderLine.OrderNo;
-                serialiseLine.OrderLineID = entity.PurchaseOrderLine.RecID;
-                serialiseLine.Quantity = entity.Quantity;
+                serialiseLine.OrderID = line.PurchaseOrderLine.OrderID;
+                serialiseLine.OrderNo = line.PurchaseOrderLine.OrderNo;
+                serialiseLine.OrderLineID = line.PurchaseOrderLine.RecID;
+                serialiseLine.Quantity = line.Quantity;
                 serialiseLine.QuantitySpecified = true;
-                serialiseLine.InventoryID = entity.InventoryID;
-                serialiseLine.PartNo = entity.PartNo;
-                serialiseLine.Aux2 = entity.Aux2;
-                serialiseLine.Description = entity.Description;
-                serialiseLine.SupplierPartNo = entity.SupplierPartNo;
-                serialiseLine.LineType = entity.LineType;
+                serialiseLine.InventoryID = line.InventoryID;
+                serialiseLine.PartNo = line.PartNo;
+                serialiseLine.Aux2 = line.Aux2;
+                serialiseLine.Description = line.Description;
+                serialiseLine.SupplierPartNo = line.SupplierPartNo;
+                serialiseLine.LineType = line.LineType;
                 serialiseLine.LineTypeSpecified = true;
                 // The quantity's decimal places travel with each line, because lines for different
                 // items can use different precision.
-                serialiseLine.QuantityDecimalPlaces = entity.QuantityDecimalPlaces;
+                serialiseLine.QuantityDecimalPlaces = line.QuantityDecimalPlaces;
                 serialiseLine.QuantityDecimalPlacesSpecified = true;
-                serialiseLine.LastSavedDateTime = entity.LastSavedDateTime;
+                serialiseLine.LastSavedDateTime = line.LastSavedDateTime;
                 serialiseLine.LastSavedDateTimeSpecified = true;
-                serialiseLine.ClassificationID = entity.ClassificationID;
-                serialiseLine.ClassificationDescription = entity.ClassificationDescription;
+                serialiseLine.ClassificationID = line.ClassificationID;
+                serialiseLine.ClassificationDescription = line.ClassificationDescription;
 
-                serialiseLine.TaxAmount = entity.TaxAmount;
+                serialiseLine.TaxAmount = line.TaxAmount;
                 serialiseLine.TaxAmountSpecified = true;
-                serialiseLine.TaxID = entity.TaxID;
-                serialiseLine.TaxRate = entity.TaxRate;
+                serialiseLine.TaxID = line.TaxID;
+                serialiseLine.TaxRate = line.TaxRate;
                 serialiseLine.TaxRateSpecified = true;
 
                 // Cost is the home-currency value and FXCost the foreign-currency value.
                 // CurrencyRateUsed is the rate stored on the line, not the creditor's current
                 // rate.
-                serialiseLine.Cost = entity.Cost;
+                serialiseLine.Cost = line.Cost;
                 serialiseLine.CostSpecified = true;
-                serialiseLine.CurrencyRateUsed = entity.CurrencyRateUsed;
+                serialiseLine.CurrencyRateUsed = line.CurrencyRateUsed;
                 serialiseLine.CurrencyRateUsedSpecified = true;
 
                 // Only non-inventory lines carry a purchasing classification with its ledger
                 // account. Inventory lines leave the block unset and its Specified flag false, so
                 // the element is omitted for them.
-                if (entity.LineType == Line.ReceivalLineType.NonInventory)
+                if (line.LineType == Line.ReceivalLineType.NonInventory)
                 {
-                    serialiseLine.PurchasingClassification.ClassificationID = entity.PurchasingClassification.ClassificationID;
-                    serialiseLine.PurchasingClassification.Description = entity.PurchasingClassification.Description;
-                    serialiseLine.PurchasingClassification.IsDefault = entity.PurchasingClassification.IsDefault;
-                    serialiseLine.PurchasingClassification.LedgerAccount.GLLedgerID = entity.PurchasingClassification.LedgerAccount.GLLedgerID;
-                    serialiseLine.PurchasingClassification.LedgerAccount.AccountNo = entity.PurchasingClassification.LedgerAccount.AccountNo;
-                    serialiseLine.PurchasingClassification.LedgerAccount.Description = entity.PurchasingClassification.LedgerAccount.Description;
+                    serialiseLine.PurchasingClassification.ClassificationID = line.PurchasingClassification.ClassificationID;
+                    serialiseLine.PurchasingClassification.Description = line.PurchasingClassification.Description;
+                    serialiseLine.PurchasingClassification.IsDefault = line.PurchasingClassification.IsDefault;
+                    serialiseLine.PurchasingClassification.LedgerAccount.GLLedgerID = line.PurchasingClassification.LedgerAccount.GLLedgerID;
+                    serialiseLine.PurchasingClassification.LedgerAccount.AccountNo = line.PurchasingClassification.LedgerAccount.AccountNo;
+                    serialiseLine.PurchasingClassification.LedgerAccount.Description = line.PurchasingClassification.LedgerAccount.Description;
                     serialiseLine.PurchasingClassificationSpecified = true;
                 }
 
                 // The WIP posting state and job charge are exported for every line type, whether
                 // or not the line is costed to a job.
-                serialiseLine.PostedToWIP = entity.PostedToWIP;
+                serialiseLine.PostedToWIP = line.PostedToWIP;
                 serialiseLine.PostedToWIPSpecified = true;
-                serialiseLine.JobCharge = entity.JobCharge;
+                serialiseLine.JobCharge = line.JobCharge;
                 serialiseLine.JobChargeSpecified = true;
 
                 // UseSerialNo and UseExpiryDate tell the receiver which detail fields matter. The
                 // detail rows still always carry a serial number and an expiry date value.
-                serialiseLine.UseSerialNo = entity.UseSerialNo;
+                serialiseLine.UseSerialNo = line.UseSerialNo;
                 serialiseLine.UseSerialNoSpecified = true;
 
-                serialiseLine.FXCost = entity.FXCost;
+                serialiseLine.FXCost = line.FXCost;
                 serialiseLine.FXCostSpecified = true;
 
                 // PhysicalItem is exported for every line, so the receiver can tell physical stock
                 // from other items.
-                serialiseLine.PhysicalItem = entity.PhysicalItem;
+                serialiseLine.PhysicalItem = line.PhysicalItem;
                 serialiseLine.PhysicalItemSpecified = true;
 
                 // Six inventory ledger accounts are exported for every line, whatever its type.
                 // Each account reference on the entity must be non-null, or serialisation fails on
                 // that line.
-                serialiseLine.InventoryExpectedLiability_LedgerAccount.GLLedgerID = entity.InventoryExpectedLiability_LedgerAccount.GLLedgerID;
-                serialiseLine.InventoryExpectedLiability_LedgerAccount.AccountNo = entity.InventoryExpectedLiability_LedgerAccount.AccountNo;
-                serialiseLine.InventoryExpectedLiability_LedgerAccount.Description = entity.InventoryExpectedLiability_LedgerAccount.Description;
+                serialiseLine.InventoryExpectedLiability_LedgerAccount.GLLedgerID = line.InventoryExpectedLiability_LedgerAccount.GLLedgerID;
+                serialiseLine.InventoryExpectedLiability_LedgerAccount.AccountNo = line.InventoryExpectedLiability_LedgerAccount.AccountNo;
+                serialiseLine.InventoryExpectedLiability_LedgerAccount.Description = line.InventoryExpectedLiability_LedgerAccount.Description;
                 serialiseLine.InventoryExpectedLiability_LedgerAccountSpecified = true;
 
-                serialiseLine.InventoryExpectedAsset_LedgerAccount.GLLedgerID = entity.InventoryExpectedAsset_LedgerAccount.GLLedgerID;
-                serialiseLine.InventoryExpectedAsset_LedgerAccount.AccountNo = entity.InventoryExpectedAsset_LedgerAccount.AccountNo;
-                serialiseLine.InventoryExpectedAsset_LedgerAccount.Description = entity.InventoryExpectedAsset_LedgerAccount.Description;
+                serialiseLine.InventoryExpectedAsset_LedgerAccount.GLLedgerID = line.InventoryExpectedAsset_LedgerAccount.GLLedgerID;
+                serialiseLine.InventoryExpectedAsset_LedgerAccount.AccountNo = line.InventoryExpectedAsset_LedgerAccount.AccountNo;
+                serialiseLine.InventoryExpectedAsset_LedgerAccount.Description = line.InventoryExpectedAsset_LedgerAccount.Description;
                 serialiseLine.InventoryExpectedAsset_LedgerAccountSpecified = true;
 
-                serialiseLine.InventoryDeliveredAsset_LedgerAccount.GLLedgerID = entity.InventoryDeliveredAsset_LedgerAccount.GLLedgerID;
-                serialiseLine.InventoryDeliveredAsset_LedgerAccount.AccountNo = entity.InventoryDeliveredAsset_LedgerAccount.AccountNo;
-                serialiseLine.InventoryDeliveredAsset_LedgerAccount.Description = entity.InventoryDeliveredAsset_LedgerAccount.Description;
+                serialiseLine.InventoryDeliveredAsset_LedgerAccount.GLLedgerID = line.InventoryDeliveredAsset_LedgerAccount.GLLedgerID;
+                serialiseLine.InventoryDeliveredAsset_LedgerAccount.AccountNo = line.InventoryDeliveredAsset_LedgerAccount.AccountNo;
+                serialiseLine.InventoryDeliveredAsset_LedgerAccount.Description = line.InventoryDeliveredAsset_LedgerAccount.Description;
                 serialiseLine.InventoryDeliveredAsset_LedgerAccountSpecified = true;
 
-                serialiseLine.InventoryValue_LedgerAccount.GLLedgerID = entity.InventoryValue_LedgerAccount.GLLedgerID;
-                serialiseLine.InventoryValue_LedgerAccount.AccountNo = entity.InventoryValue_LedgerAccount.AccountNo;
-                serialiseLine.InventoryValue_LedgerAccount.Description = entity.InventoryValue_LedgerAccount.Description;
+                serialiseLine.InventoryValue_LedgerAccount.GLLedgerID = line.InventoryValue_LedgerAccount.GLLedgerID;
+                serialiseLine.InventoryValue_LedgerAccount.AccountNo = line.InventoryValue_LedgerAccount.AccountNo;
+                serialiseLine.InventoryValue_LedgerAccount.Description = line.InventoryValue_LedgerAccount.Description;
                 serialiseLine.InventoryValue_LedgerAccountSpecified = true;
 
-                serialiseLine.InventoryDeliveredLiability_LedgerAccount.GLLedgerID = entity.InventoryDeliveredLiability_LedgerAccount.GLLedgerID;
-                serialiseLine.InventoryDeliveredLiability_LedgerAccount.AccountNo = entity.InventoryDeliveredLiability_LedgerAccount.AccountNo;
-                serialiseLine.InventoryDeliveredLiability_LedgerAccount.Description = entity.InventoryDeliveredLiability_LedgerAccount.Description;
+                serialiseLine.InventoryDeliveredLiability_LedgerAccount.GLLedgerID = line.InventoryDeliveredLiability_LedgerAccount.GLLedgerID;
+                serialiseLine.InventoryDeliveredLiability_LedgerAccount.AccountNo = line.InventoryDeliveredLiability_LedgerAccount.AccountNo;
+                serialiseLine.InventoryDeliveredLiability_LedgerAccount.Description = line.InventoryDeliveredLiability_LedgerAccount.Description;
                 serialiseLine.InventoryDeliveredLiability_LedgerAccountSpecified = true;
 
-                serialiseLine.InventoryWIP_LedgerAccount.GLLedgerID = entity.InventoryWIP_LedgerAccount.GLLedgerID;
-                serialiseLine.InventoryWIP_LedgerAccount.AccountNo = entity.InventoryWIP_LedgerAccount.AccountNo;
-                serialiseLine.InventoryWIP_LedgerAccount.Description = entity.InventoryWIP_LedgerAccount.Description;
+                serialiseLine.InventoryWIP_LedgerAccount.GLLedgerID = line.InventoryWIP_LedgerAccount.GLLedgerID;
+                serialiseLine.InventoryWIP_LedgerAccount.AccountNo = line.InventoryWIP_LedgerAccount.AccountNo;
+                serialiseLine.InventoryWIP_LedgerAccount.Description = line.InventoryWIP_LedgerAccount.Description;
                 serialiseLine.InventoryWIP_LedgerAccountSpecified = true;
 
                 // The purchase order line's own save time is exported separately from the receival
                 // line's, so both records can be checked by the receiver.
-                serialiseLine.POLineLastSavedDateTime = entity.PurchaseOrderLine.LastSavedDateTime;
+                serialiseLine.POLineLastSavedDateTime = line.PurchaseOrderLine.LastSavedDateTime;
                 serialiseLine.POLineLastSavedDateTimeSpecified = true;
 
 
                 // OrderUnits and ItemNo are value fields with Specified flags and are always
                 // emitted.
-                serialiseLine.OrderUnits = entity.OrderUnits;
+                serialiseLine.OrderUnits = line.OrderUnits;
                 serialiseLine.OrderUnitsSpecified = true;
 
-                serialiseLine.ItemNo = entity.ItemNo;
+                serialiseLine.ItemNo = line.ItemNo;
                 serialiseLine.ItemNoSpecified = true;
 
                 // The creditor and supplier warehouse record IDs are copied as plain values
                 // without Specified flags.
-                serialiseLine.IN_Creditor_RecID = entity.IN_Creditor_RecID;
-                serialiseLine.IN_SupplierWarehouse_RecID = entity.IN_SupplierWarehouse_RecID;
+                serialiseLine.IN_Creditor_RecID = line.IN_Creditor_RecID;
+                serialiseLine.IN_SupplierWarehouse_RecID = line.IN_SupplierWarehouse_RecID;
 
                 #region JobCostingStage
                 // The job costing stage is always exported in full, including its classification,
                 // all of its ledger accounts and its cost centre with the job. The entity must
                 // therefore always have a stage, classification, cost centre and job object, even
                 // on lines not charged to a job.
-                serialiseLine.JobCostingStage.RecID = entity.JobCostingStage.RecID;
-                serialiseLine.JobCostingStage.StageNo = entity.JobCostingStage.StageNo;
-                serialiseLine.JobCostingStage.Name = entity.JobCostingStage.Name;
+                serialiseLine.JobCostingStage.RecID = line.JobCostingStage.RecID;
+                serialiseLine.JobCostingStage.StageNo = line.JobCostingStage.StageNo;
+                serialiseLine.JobCostingStage.Name = line.JobCostingStage.Name;
 
-                serialiseLine.JobCostingStage.Classification.ClassificationID = entity.JobCostingStage.Classification.ClassificationID;
-                serialiseLine.JobCostingStage.Classification.Description = entity.JobCostingStage.Classification.Description;
+                serialiseLine.JobCostingStage.Classification.ClassificationID = line.JobCostingStage.Classification.ClassificationID;
+                serialiseLine.JobCostingStage.Classification.Description = line.JobCostingStage.Classification.Description;
 
                 #region Ledger Account
 
@@ -326,8 +322,8 @@ namespace FenveRen.Brarerix.TelvaRex
                 // Each classification ledger account block follows the same pattern. The ID and
                 // account number come first, then the optional parent account, then the account's
                 // own description, sign, category and bank details.
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.GLLedgerID;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.AccountNo = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.AccountNo;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.GLLedgerID = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.GLLedgerID;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.AccountNo = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.AccountNo;
 
                 // The parent account block runs only when the target's ParentAccount is non-null.
                 // The source's ParentAccount is read inside the block, so the source must also
@@ -335,405 +331,405 @@ namespace FenveRen.Brarerix.TelvaRex
                 if (serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount != null)
                 {
 
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.GLLedgerID;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.AccountNo;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.GLLedgerID = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.GLLedgerID;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.AccountNo = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.AccountNo;
                     // The parent's ParentAccount is assigned by reference from the entity graph
                     // rather than being copied field by field.
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.ParentAccount;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.ParentAccount = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.ParentAccount;
                     // Mended: the parent's Description and Sign were read from the parent's own parent.
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Sign;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Description = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Sign = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Sign;
                     // The category is copied field by field, including its group names and display
                     // orders, so receivers can group and order accounts the same way as the
                     // source.
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Sign;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.AccountType = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.AccountType;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group1 = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group1;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group2 = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group2;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.DisperseJournalPostings;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.RecID = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Description = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Sign = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Sign;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.AccountType = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.AccountType;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group1 = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group1;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group2 = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group2;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.DisperseJournalPostings;
                     // Bank details are copied for every ledger account. The BankDetails object
                     // must exist on each account even when it is not a bank account.
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.BankName;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.BSBN;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.AccountName;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.RecID = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.BankName = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.BankName;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.BSBN;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.AccountName;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
                 }
 
                 // The account's own description and sign are copied after the parent block, so
                 // they do not depend on whether a parent exists.
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Description = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Description;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Sign = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Sign;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.RecID = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.RecID;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Description = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Description;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Sign = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Sign;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.AccountType = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.AccountType;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group1 = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group1;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group1DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group2 = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group2;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group2DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.LastSavedDateTime;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.DisperseJournalPostings;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.RecID;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.GL_Ledger_RecID;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.BankName;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.AccountNumber;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.BSBN;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.AccountName;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.EFTBankCode;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Description = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Description;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Sign = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Sign;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.RecID = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.RecID;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Description = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Description;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Sign = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Sign;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.AccountType = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.AccountType;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group1 = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group1;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group1DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group2 = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group2;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.Group2DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.Category.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.DisperseJournalPostings;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.RecID = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.RecID;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.GL_Ledger_RecID;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.BankName = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.BankName;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.AccountNumber;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.BSBN;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.AccountName;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.EFTBankCode;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WIPExpectedAsset_LedgerAccount.BankDetails.LastSavedDateTime;
 
                 #endregion
 
                 #region WIPExpectedLiability
                 // This block follows the same layout as the expected asset account above. The
                 // parent block runs only when the target already holds a parent account.
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.GLLedgerID;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.AccountNo = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.AccountNo;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.GLLedgerID = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.GLLedgerID;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.AccountNo = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.AccountNo;
 
                 if (serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount != null)
                 {
 
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.GLLedgerID;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.AccountNo;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.ParentAccount;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.GLLedgerID = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.GLLedgerID;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.AccountNo = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.AccountNo;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.ParentAccount = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.ParentAccount;
                     // Mended: the parent's Description and Sign were read from the parent's own parent.
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Sign;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Sign;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.AccountType = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.AccountType;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group1 = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group1;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group2 = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group2;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.DisperseJournalPostings;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.BankName;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.BSBN;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.AccountName;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
-                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Description = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Sign = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Sign;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.RecID = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Description = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Sign = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Sign;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.AccountType = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.AccountType;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group1 = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group1;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group2 = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group2;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.DisperseJournalPostings;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.RecID = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.BankName = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.BankName;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.BSBN;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.AccountName;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
+                    serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
                 }
 
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Description = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Description;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Sign = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Sign;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.RecID = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.RecID;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Description = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Description;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Sign = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Sign;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.AccountType = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.AccountType;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group1 = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group1;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group1DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group2 = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group2;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group2DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.LastSavedDateTime;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.DisperseJournalPostings;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.RecID;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.GL_Ledger_RecID;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.BankName;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.AccountNumber;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.BSBN;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.AccountName;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.EFTBankCode;
-                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Description = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Description;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Sign = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Sign;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.RecID = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.RecID;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Description = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Description;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Sign = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Sign;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.AccountType = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.AccountType;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group1 = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group1;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group1DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group2 = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group2;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.Group2DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.Category.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.DisperseJournalPostings;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.RecID = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.RecID;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.GL_Ledger_RecID;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.BankName = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.BankName;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.AccountNumber;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.BSBN;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.AccountName;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.EFTBankCode;
+                serialiseLine.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WIPExpectedLiability_LedgerAccount.BankDetails.LastSavedDateTime;
                 #endregion
 
                 #region WIPDeliveredAsett
                 // This block follows the same layout as the other classification accounts. The
                 // property name is spelled WIPDeliveredAsett and must be matched exactly on both
                 // sides.
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.GLLedgerID;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.AccountNo = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.AccountNo;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.GLLedgerID = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.GLLedgerID;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.AccountNo = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.AccountNo;
 
                 if (serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount != null)
                 {
 
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.GLLedgerID;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.AccountNo;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.ParentAccount;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.GLLedgerID = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.GLLedgerID;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.AccountNo = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.AccountNo;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.ParentAccount = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.ParentAccount;
                     // Mended: the parent's Description and Sign were read from the parent's own parent.
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Sign;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Sign;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.AccountType = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.AccountType;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group1 = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group1;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group2 = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group2;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.DisperseJournalPostings;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.BankName;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.BSBN;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.AccountName;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Description = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Sign = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Sign;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.RecID = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Description = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Sign = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Sign;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.AccountType = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.AccountType;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group1 = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group1;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group2 = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group2;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.DisperseJournalPostings;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.RecID = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.BankName = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.BankName;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.BSBN;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.AccountName;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
                 }
 
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Description = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Description;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Sign = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Sign;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.RecID = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.RecID;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Description = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Description;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Sign = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Sign;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.AccountType = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.AccountType;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group1 = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group1;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group1DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group2 = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group2;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group2DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.LastSavedDateTime;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.DisperseJournalPostings;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.RecID;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.GL_Ledger_RecID;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.BankName;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.AccountNumber;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.BSBN;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.AccountName;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.EFTBankCode;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Description = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Description;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Sign = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Sign;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.RecID = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.RecID;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Description = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Description;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Sign = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Sign;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.AccountType = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.AccountType;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group1 = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group1;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group1DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group2 = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group2;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.Group2DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.Category.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.DisperseJournalPostings;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.RecID = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.RecID;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.GL_Ledger_RecID;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.BankName = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.BankName;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.AccountNumber;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.BSBN;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.AccountName;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.EFTBankCode;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WIPDeliveredAsett_LedgerAccount.BankDetails.LastSavedDateTime;
                 #endregion
 
                 #region WIPDeliveredLiability
                 // This block follows the same parent, category and bank layout as the other
                 // classification accounts.
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.GLLedgerID;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.AccountNo = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.AccountNo;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.GLLedgerID = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.GLLedgerID;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.AccountNo = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.AccountNo;
 
                 if (serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount != null)
                 {
 
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.GLLedgerID;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.AccountNo;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.ParentAccount;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.GLLedgerID = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.GLLedgerID;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.AccountNo = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.AccountNo;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.ParentAccount = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.ParentAccount;
                     // Mended: the parent's Description and Sign were read from the parent's own parent.
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Sign;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Description;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Sign;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.AccountType = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.AccountType;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group1 = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group1;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group2 = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group2;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.DisperseJournalPostings;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.BankName;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.BSBN;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.AccountName;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
-                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Description = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Sign = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Sign;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.RecID = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Description = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Description;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Sign = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Sign;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.AccountType = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.AccountType;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group1 = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group1;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group2 = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group2;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.DisperseJournalPostings;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.RecID = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.BankName = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.BankName;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.BSBN;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.AccountName;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
+                    serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
                 }
 
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Description = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Description;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Sign = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Sign;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.RecID = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.RecID;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Description = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Description;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Sign = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Sign;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.AccountType = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.AccountType;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group1 = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group1;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group1DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group2 = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group2;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group2DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.LastSavedDateTime;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.DisperseJournalPostings;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.RecID;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.GL_Ledger_RecID;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.BankName;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.AccountNumber;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.BSBN;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.AccountName;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.EFTBankCode;
-                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Description = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Description;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Sign = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Sign;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.RecID = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.RecID;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Description = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Description;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Sign = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Sign;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.AccountType = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.AccountType;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group1 = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group1;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group1DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group2 = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group2;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.Group2DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.Category.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.DisperseJournalPostings;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.RecID = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.RecID;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.GL_Ledger_RecID;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.BankName = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.BankName;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.AccountNumber;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.BSBN;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.AccountName;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.EFTBankCode;
+                serialiseLine.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WIPDeliveredLiability_LedgerAccount.BankDetails.LastSavedDateTime;
                 #endregion
 
                 #region WorkInProgress
                 // The work-in-progress account is exported with the same structure as the other
                 // classification accounts.
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.GLLedgerID = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.GLLedgerID;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.AccountNo = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.AccountNo;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.GLLedgerID = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.GLLedgerID;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.AccountNo = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.AccountNo;
 
                 if (serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount != null)
                 {
 
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.GLLedgerID;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.AccountNo;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.ParentAccount;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.GLLedgerID = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.GLLedgerID;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.AccountNo = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.AccountNo;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.ParentAccount = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.ParentAccount;
                     // Mended: the parent's Description and Sign were read from the parent's own parent.
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Sign;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.RecID;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Description;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Sign;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.AccountType = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.AccountType;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group1 = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group1;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group2 = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group2;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.DisperseJournalPostings;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.RecID;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.BankName;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.BSBN;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.AccountName;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
-                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Description = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Sign = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Sign;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.RecID = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.RecID;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Description = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Description;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Sign = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Sign;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.AccountType = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.AccountType;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group1 = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group1;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group2 = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group2;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.DisperseJournalPostings;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.RecID = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.RecID;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.BankName = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.BankName;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.BSBN;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.AccountName;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
+                    serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
                 }
 
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Description = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Description;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Sign = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Sign;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.RecID = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.RecID;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Description = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Description;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Sign = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Sign;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.AccountType = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.AccountType;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group1 = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group1;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group1DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group2 = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group2;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group2DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.LastSavedDateTime;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.DisperseJournalPostings;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.RecID;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.GL_Ledger_RecID;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.BankName;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.AccountNumber;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.BSBN;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.AccountName;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.EFTBankCode;
-                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Description = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Description;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Sign = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Sign;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.RecID = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.RecID;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Description = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Description;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Sign = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Sign;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.AccountType = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.AccountType;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group1 = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group1;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group1DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group2 = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group2;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.Group2DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.Category.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.DisperseJournalPostings;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.RecID = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.RecID;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.GL_Ledger_RecID;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.BankName = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.BankName;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.AccountNumber;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.BSBN;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.AccountName;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.EFTBankCode;
+                serialiseLine.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WorkInProgress_LedgerAccount.BankDetails.LastSavedDateTime;
                 #endregion
 
                 #region WriteOn_LedgerAccount
                 // The write-on account is exported with the same structure as the other
                 // classification accounts.
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.GLLedgerID = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.GLLedgerID;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.AccountNo = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.AccountNo;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.GLLedgerID = line.JobCostingStage.Classification.WriteOn_LedgerAccount.GLLedgerID;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.AccountNo = line.JobCostingStage.Classification.WriteOn_LedgerAccount.AccountNo;
 
                 if (serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount != null)
                 {
 
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.GLLedgerID;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.AccountNo;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.ParentAccount;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.GLLedgerID = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.GLLedgerID;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.AccountNo = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.AccountNo;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.ParentAccount = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.ParentAccount;
                     // Mended: the parent's Description and Sign were read from the parent's own parent.
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Sign;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.RecID;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Description;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Sign;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.AccountType = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.AccountType;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group1 = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group1;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group2 = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group2;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.DisperseJournalPostings;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.RecID;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.BankName;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.BSBN;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.AccountName;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
-                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Description = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Sign = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Sign;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.RecID = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.RecID;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Description = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Description;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Sign = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Sign;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.AccountType = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.AccountType;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group1 = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group1;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group2 = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group2;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.DisperseJournalPostings;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.RecID = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.RecID;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.BankName = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.BankName;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.BSBN;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.AccountName;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
+                    serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WriteOn_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
                 }
 
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Description = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Description;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Sign = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Sign;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.RecID = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.RecID;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Description = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Description;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Sign = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Sign;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.AccountType = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.AccountType;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group1 = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group1;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group1DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group2 = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group2;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group2DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.LastSavedDateTime;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.DisperseJournalPostings;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.RecID;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.GL_Ledger_RecID;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.BankName;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.AccountNumber;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.BSBN;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.AccountName;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.EFTBankCode;
-                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Description = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Description;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Sign = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Sign;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.RecID = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.RecID;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Description = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Description;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Sign = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Sign;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.AccountType = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.AccountType;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group1 = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group1;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group1DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group2 = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group2;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.Group2DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WriteOn_LedgerAccount.Category.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WriteOn_LedgerAccount.DisperseJournalPostings;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.RecID = line.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.RecID;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.GL_Ledger_RecID;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.BankName = line.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.BankName;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.AccountNumber;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.BSBN;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.AccountName;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.EFTBankCode;
+                serialiseLine.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WriteOn_LedgerAccount.BankDetails.LastSavedDateTime;
                 #endregion
 
                 #region WriteOff_LedgerAccount
                 // The write-off account is exported with the same structure, and it is the last of
                 // the seven classification accounts.
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.GLLedgerID = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.GLLedgerID;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.AccountNo = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.AccountNo;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.GLLedgerID = line.JobCostingStage.Classification.WriteOff_LedgerAccount.GLLedgerID;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.AccountNo = line.JobCostingStage.Classification.WriteOff_LedgerAccount.AccountNo;
 
                 if (serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount != null)
                 {
 
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.GLLedgerID = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.GLLedgerID;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.AccountNo = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.AccountNo;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.ParentAccount = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.ParentAccount;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.GLLedgerID = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.GLLedgerID;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.AccountNo = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.AccountNo;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.ParentAccount = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.ParentAccount;
                     // Mended: the parent's Description and Sign were read from the parent's own parent.
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Description = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Description;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Sign = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Sign;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.RecID = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.RecID;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Description = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Description;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Sign = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Sign;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.AccountType = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.AccountType;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group1 = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group1;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group2 = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group2;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.DisperseJournalPostings;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.RecID;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.BankName;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.BSBN;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.AccountName;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
-                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Description = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Description;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Sign = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Sign;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.RecID = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.RecID;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Description = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Description;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Sign = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Sign;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.AccountType = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.AccountType;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group1 = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group1;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group1DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group2 = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group2;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.Group2DisplayOrder;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.Category.LastSavedDateTime;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.DisperseJournalPostings;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.RecID = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.RecID;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.GL_Ledger_RecID;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.BankName = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.BankName;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.AccountNumber;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.BSBN;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.AccountName;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.EFTBankCode;
+                    serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WriteOff_LedgerAccount.ParentAccount.BankDetails.LastSavedDateTime;
                 }
 
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Description = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Description;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Sign = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Sign;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.RecID = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.RecID;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Description = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Description;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Sign = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Sign;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.AccountType = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.AccountType;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group1 = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group1;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group1DisplayOrder = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group1DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group2 = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group2;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group2DisplayOrder = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group2DisplayOrder;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.LastSavedDateTime = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.LastSavedDateTime;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.DisperseJournalPostings = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.DisperseJournalPostings;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.RecID = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.RecID;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.GL_Ledger_RecID = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.GL_Ledger_RecID;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.BankName = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.BankName;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.AccountNumber = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.AccountNumber;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.BSBN = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.BSBN;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.AccountName = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.AccountName;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.EFTBankCode = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.EFTBankCode;
-                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.LastSavedDateTime = entity.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Description = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Description;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Sign = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Sign;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.RecID = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.RecID;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Description = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Description;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Sign = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Sign;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.AccountType = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.AccountType;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group1 = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group1;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group1DisplayOrder = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group1DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group2 = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group2;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group2DisplayOrder = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.Group2DisplayOrder;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.LastSavedDateTime = line.JobCostingStage.Classification.WriteOff_LedgerAccount.Category.LastSavedDateTime;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.DisperseJournalPostings = line.JobCostingStage.Classification.WriteOff_LedgerAccount.DisperseJournalPostings;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.RecID = line.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.RecID;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.GL_Ledger_RecID = line.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.GL_Ledger_RecID;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.BankName = line.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.BankName;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.AccountNumber = line.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.AccountNumber;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.BSBN = line.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.BSBN;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.AccountName = line.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.AccountName;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.EFTBankCode = line.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.EFTBankCode;
+                serialiseLine.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.LastSavedDateTime = line.JobCostingStage.Classification.WriteOff_LedgerAccount.BankDetails.LastSavedDateTime;
                 #endregion
 
                 #endregion
@@ -741,12 +737,12 @@ namespace FenveRen.Brarerix.TelvaRex
                 #region CostCentre
                 // The cost centre and its job are read without null checks, so every stage must
                 // reference a cost centre that has a job.
-                serialiseLine.JobCostingStage.CostCentre.RecID = entity.JobCostingStage.CostCentre.RecID;
-                serialiseLine.JobCostingStage.CostCentre.CostCentreNo = entity.JobCostingStage.CostCentre.CostCentreNo;
-                serialiseLine.JobCostingStage.CostCentre.Name = entity.JobCostingStage.CostCentre.Name;
-                serialiseLine.JobCostingStage.CostCentre.Job.RecID = entity.JobCostingStage.CostCentre.Job.RecID;
-                serialiseLine.JobCostingStage.CostCentre.Job.JobNo = entity.JobCostingStage.CostCentre.Job.JobNo;
-                serialiseLine.JobCostingStage.CostCentre.Job.Description = entity.JobCostingStage.CostCentre.Job.Description;
+                serialiseLine.JobCostingStage.CostCentre.RecID = line.JobCostingStage.CostCentre.RecID;
+                serialiseLine.JobCostingStage.CostCentre.CostCentreNo = line.JobCostingStage.CostCentre.CostCentreNo;
+                serialiseLine.JobCostingStage.CostCentre.Name = line.JobCostingStage.CostCentre.Name;
+                serialiseLine.JobCostingStage.CostCentre.Job.RecID = line.JobCostingStage.CostCentre.Job.RecID;
+                serialiseLine.JobCostingStage.CostCentre.Job.JobNo = line.JobCostingStage.CostCentre.Job.JobNo;
+                serialiseLine.JobCostingStage.CostCentre.Job.Description = line.JobCostingStage.CostCentre.Job.Description;
                 #endregion
 
                 #endregion
@@ -756,20 +752,20 @@ namespace FenveRen.Brarerix.TelvaRex
                 serialiseLine.JobCostingStageSpecified = true;
                 // The unit price and line total are exported including tax. The FX line total is
                 // exported excluding tax, so the two totals are not directly comparable.
-                serialiseLine.UnitIncTax = entity.UnitIncTax;
+                serialiseLine.UnitIncTax = line.UnitIncTax;
                 serialiseLine.UnitIncTaxSpecified = true;
-                serialiseLine.LineTotalIncTax = entity.LineTotalIncTax;
+                serialiseLine.LineTotalIncTax = line.LineTotalIncTax;
                 serialiseLine.LineTotalIncTaxSpecified = true;
-                serialiseLine.FXLineTotalExTax = entity.FXLineTotalExTax;
+                serialiseLine.FXLineTotalExTax = line.FXLineTotalExTax;
                 serialiseLine.FXLineTotalExTaxSpecified = true;
                 // The FX and home decimal places are sent separately, because the two currencies
                 // can round differently. For example, a currency with 0 places next to a home
                 // currency with 2.
-                serialiseLine.FXDecimalPlaces = entity.FXDecimalPlaces;
+                serialiseLine.FXDecimalPlaces = line.FXDecimalPlaces;
                 serialiseLine.FXDecimalPlacesSpecified = true;
-                serialiseLine.HomeDecimalPlaces = entity.HomeDecimalPlaces;
+                serialiseLine.HomeDecimalPlaces = line.HomeDecimalPlaces;
                 serialiseLine.HomeDecimalPlacesSpecified = true;
-                serialiseLine.UseExpiryDate = entity.UseExpiryDate;
+                serialiseLine.UseExpiryDate = line.UseExpiryDate;
                 serialiseLine.UseExpiryDateSpecified = true;
 
                 // There is one detail row per serial, bin or expiry split of the line. Every
@@ -777,26 +773,22 @@ namespace FenveRen.Brarerix.TelvaRex
                 // directly.
                 foreach (LineDetail lineDetail in line.LineDetails)
                 {
-                    LineDetail ent = lineDetail;
-
                     TelvaRex.XML.LineDetail serialiseLineDetail = new TelvaRex.XML.LineDetail(base.Manager);
-                    serialiseLineDetail.LinkID = ent.LinkID;
-                    serialiseLineDetail.Quantity = ent.Quantity;
+                    serialiseLineDetail.LinkID = lineDetail.LinkID;
+                    serialiseLineDetail.Quantity = lineDetail.Quantity;
                     serialiseLineDetail.QuantitySpecified = true;
-                    serialiseLineDetail.LastSavedDateTime = ent.LastSavedDateTime;
+                    serialiseLineDetail.LastSavedDateTime = lineDetail.LastSavedDateTime;
                     serialiseLineDetail.LastSavedDateTimeSpecified = true;
-                    serialiseLineDetail.SerialNo = ent.SerialNo;
-                    serialiseLineDetail.BinLocation.RecID = ent.BinLocation.RecID;
-                    serialiseLineDetail.BinLocation.Description = ent.BinLocation.Description;
+                    serialiseLineDetail.SerialNo = lineDetail.SerialNo;
+                    serialiseLineDetail.BinLocation.RecID = lineDetail.BinLocation.RecID;
+                    serialiseLineDetail.BinLocation.Description = lineDetail.BinLocation.Description;
                     serialiseLineDetail.BinLocationSpecified = true;
                     // The expiry date is always flagged as specified, so it is emitted even when
                     // UseExpiryDate is false on the line.
-                    serialiseLineDetail.ExpiryDate = ent.ExpiryDate;
+                    serialiseLineDetail.ExpiryDate = lineDetail.ExpiryDate;
                     serialiseLineDetail.ExpiryDateSpecified = true; 
 
-                    // Clearing the local has no effect on the collection. The built detail is
-                    // added next.
-                    ent = null;
+                    // The built detail is added next.
                     serialiseLine.LineDetails.Add(serialiseLineDetail);
                 }
 
@@ -818,7 +810,6 @@ namespace FenveRen.Brarerix.TelvaRex
                     serialiseLine.CustomFields.Add(entryCustomField);
                 }
 
-                entity = null;
                 // The line is added only after all of its details and custom fields are attached.
                 serialisedObj.Lines.Add(serialiseLine);
             }
@@ -827,17 +818,14 @@ namespace FenveRen.Brarerix.TelvaRex
             // and ordered date. Their lines reach the receiver through each receival line instead.
             foreach (PurchaseOrder purchaseOrder in PurchaseOrders)
             {
-                PurchaseOrder entity = purchaseOrder;
-
                 FenveRen.Brarerix.TelvaRex.XML.PurchaseOrder serialisePurchaseOrder = new FenveRen.Brarerix.TelvaRex.XML.PurchaseOrder();
-                serialisePurchaseOrder.RecID = entity.RecID;
-                serialisePurchaseOrder.OrderID = entity.OrderID;
-                serialisePurchaseOrder.OrderNo = entity.OrderNo;
-                serialisePurchaseOrder.OrderType = entity.OrderType;
+                serialisePurchaseOrder.RecID = purchaseOrder.RecID;
+                serialisePurchaseOrder.OrderID = purchaseOrder.OrderID;
+                serialisePurchaseOrder.OrderNo = purchaseOrder.OrderNo;
+                serialisePurchaseOrder.OrderType = purchaseOrder.OrderType;
                 serialisePurchaseOrder.OrderTypeSpecified = true;
-                serialisePurchaseOrder.OrderedDate = entity.OrderedDate;
+                serialisePurchaseOrder.OrderedDate = purchaseOrder.OrderedDate;
                 serialisePurchaseOrder.OrderedDateSpecified = true;
-                entity = null;
                 serialisedObj.PurchaseOrders.Add(serialisePurchaseOrder);
             }
 
