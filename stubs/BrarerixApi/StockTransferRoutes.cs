@@ -88,7 +88,7 @@ namespace BrarerixAPISelfHostedService
                             FromInventoryRecID = item.Str("InventoryID"),
                             FromInventoryPartNo = item.Str("PartNo"),
                             FromPartBinLocation = fromBin,
-                            FromPartSerialNo = !string.IsNullOrWhiteSpace(line.BatchNo) && !(item.Bool("UseSerialNo") && !string.IsNullOrWhiteSpace(line.SerialNo)) ? line.BatchNo : line.SerialNo,
+                            FromPartSerialNo = string.IsNullOrWhiteSpace(line.BatchNo) || (item.Bool("UseSerialNo") && !string.IsNullOrWhiteSpace(line.SerialNo)) ? line.SerialNo : line.BatchNo,
                             FromPartExpiryDate = line.ExpiryDate,
                             TransferQuantity = (decimal)Math.Abs(line.BaseQty),
                             ToInventoryRecID = item.Str("InventoryID"),
