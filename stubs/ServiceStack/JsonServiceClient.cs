@@ -14,7 +14,8 @@
 //   with JsonServiceClient.JsonOptions: property names as declared, null values left out, enums
 //   as numbers, DateTime ISO 8601.
 // - Session: after SetSessionId(id) every request carries the cookie "ss-id=<id>" and the header
-//   "X-ss-id: <id>". Headers given to AddHeader go with every later request (same name replaces).
+//   "X-ss-id: <id>". Headers given to AddHeader go with every later request (same name replaces)
+//   until they are removed from Headers.
 // - Response: a 2xx body is read as JSON into the response type (names case-insensitive); an empty
 //   body gives default. 401 calls OnAuthenticationRequired and retries the request once. Any other
 //   non-2xx status (or a second 401) throws WebServiceException; its Message is
@@ -52,7 +53,6 @@ namespace ServiceStack
         private const string SessionCookieName = "ss-id";
         private const string SessionHeaderName = "X-ss-id";
 
-        private readonly Dictionary<string, string> headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private HttpClient http;
         private string sessionId;
 
@@ -62,6 +62,8 @@ namespace ServiceStack
         }
 
         public string BaseUri { get; set; }
+
+        public Dictionary<string, string> Headers { get; } = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         public string UserName { get; set; }
 
@@ -73,7 +75,7 @@ namespace ServiceStack
 
         public void AddHeader(string name, string value)
         {
-            headers[name] = value;
+            Headers[name] = value;
         }
 
         public void SetSessionId(string sessionId)
@@ -136,7 +138,7 @@ namespace ServiceStack
             using (var message = new HttpRequestMessage(new HttpMethod(verb), target))
             {
                 message.Headers.Accept.ParseAdd("application/json");
-                foreach (var h in headers)
+                foreach (var h in Headers)
                     message.Headers.TryAddWithoutValidation(h.Key, h.Value);
                 if (sessionId != null)
                 {

@@ -76,7 +76,7 @@ namespace RenbeRo
             {
                 var time = Log("Authenticating", this);
                 authenticationInProgress = true;
-                var resp = Client.Send<AuthenticateResponse>("GET", "/auth", new { UserName = Client.UserName, Password = Client.Password });
+                var resp = Client.Send<AuthenticateResponse>("POST", "/auth", new { UserName = Client.UserName, Password = Client.Password });
                 Client.SetSessionId(resp.SessionId);
                 LoggedInUser = resp;
                 Log("Authenticating completed ", this, time);
@@ -263,8 +263,6 @@ namespace RenbeRo
                 {
                     foreach (var h in headers.Keys)
                     {
-                        // Headers are added to the shared per-thread client, so they carry over to
-                        // its later requests.
                         Client.AddHeader(h, FormatHeader(headers[h]));
                     }
                 }
@@ -275,6 +273,18 @@ namespace RenbeRo
             {
                 log.Error($"Error post-request: {requestDto.GetType()?.ToString()}", ex);
                 throw;
+            }
+            finally
+            {
+                // The headers are taken off the shared per-thread client again, so they go with
+                // this request only.
+                if (headers != null)
+                {
+                    foreach (var h in headers.Keys)
+                    {
+                        Client.Headers.Remove(h);
+                    }
+                }
             }
         }
 
