@@ -124,6 +124,12 @@ namespace BrarerixApi.Tests
             var transfer = Row("SELECT * FROM IN_Transfer");
             Assert.Equal(1, transfer.Int("Status"));
             Assert.StartsWith("PutAway by Sam Picker", transfer.Str("Reference"));
+
+            // Putting away the second serial moves that one.
+            OnHost(h => h.Get<IPutAwayData>().ProcessData("Stock/Main:A-02", Submission(
+                "{ \"Lines\": [ { \"OrderSysId\": \"PUTAWAY\", \"ItemCode\": \"SCANNER\", \"BaseQty\": 1, \"Location\": \"Stock/Main:A-02\", \"DestinationLocation\": \"Stock/Main:B-01\", \"SerialNo\": \"SN-1002\" } ] }")));
+            Assert.Equal(1m, Row("SELECT QuantityLeft FROM IN_SOH WHERE LinkID = 'SOH-SCANNER-1'").Dec("QuantityLeft"));
+            Assert.Equal("SN-1002", Row("SELECT * FROM IN_SOH WHERE InventoryID = 'IN-SCANNER' AND BinLocationDesc = 'B-01'").Str("SerialNo"));
         }
 
         [Theory]
@@ -157,6 +163,13 @@ namespace BrarerixApi.Tests
             Assert.Equal(2, transfers.Count);
             Assert.All(transfers, t => Assert.Equal("Damaged", t.Str("StockTransferReasonName")));
             Assert.Equal("External", Row("SELECT ToPartNo FROM IN_TransferLines WHERE FromPartNo = 'MILK'").Str("ToPartNo"));
+
+            // A write-off of the second serial, and of the later expiry, draws on that record.
+            OnHost(h => h.Get<IStockAdjustData>().ProcessData("STOCKADJUST", Submission(
+                "{ \"Lines\": [ { \"OrderSysId\": \"STOCKADJUST\", \"ItemCode\": \"SCANNER\", \"BaseQty\": -1, \"Location\": \"Stock/Main:A-02\", \"SerialNo\": \"SN-1002\" }, { \"OrderSysId\": \"STOCKADJUST\", \"ItemCode\": \"MILK\", \"BaseQty\": -1, \"Location\": \"Stock/Main:B-01\", \"ExpiryDate\": \"2027-06-30T00:00:00\" } ] }")));
+            Assert.Equal(0m, Row("SELECT QuantityLeft FROM IN_SOH WHERE LinkID = 'SOH-SCANNER-2'").Dec("QuantityLeft"));
+            Assert.Equal(1m, Row("SELECT QuantityLeft FROM IN_SOH WHERE LinkID = 'SOH-SCANNER-1'").Dec("QuantityLeft"));
+            Assert.Equal(23m, Row("SELECT QuantityLeft FROM IN_SOH WHERE LinkID = 'SOH-MILK-B01-2'").Dec("QuantityLeft"));
         }
     }
 }

@@ -107,8 +107,15 @@ namespace ASP.Brarerix.TransactionProcessor
 
                     string fromBin = fromLocation.Bin;
 
-                    // find an extract stock for this record from this bin with the item code
+                    // find an extract stock for this record from this bin with the item code, and
+                    // with the serial or batch and expiry scanned for an item that tracks them
                     var fromSOHs = sohs.Where(t => t.BinLocationDesc == fromBin);
+
+                    if (inventory.UseSerialNo == true)
+                        fromSOHs = fromSOHs.Where(t => t.SerialNo == (line.SerialNo ?? line.BatchNo));
+
+                    if (inventory.UseExpiryDate == true)
+                        fromSOHs = fromSOHs.Where(t => t.ExpiryDate == line.ExpiryDate);
 
                     // The sign is dropped, so a negative quantity is moved the same way as a
                     // positive one.

@@ -61,12 +61,19 @@ namespace ASP.Brarerix.TransactionProcessor
                     var binCode = location.Bin;
 
                     // A negative quantity writes stock off from the bin, drawing on SOH records in
-                    // the order returned. Zero or positive adds stock.
+                    // the order returned, only those of the serial or batch and expiry scanned for
+                    // an item that tracks them. Zero or positive adds stock.
                     if (detailLine.BaseQty < 0)
                     {
                         // extract stock, need to follow normal supply lead time in extracting this stock.
 
                         var binSOHs = sohs.Where(t => t.BinLocationDesc == binCode);
+
+                        if (inventory.UseSerialNo == true)
+                            binSOHs = binSOHs.Where(t => t.SerialNo == (detailLine.SerialNo ?? detailLine.BatchNo));
+
+                        if (inventory.UseExpiryDate == true)
+                            binSOHs = binSOHs.Where(t => t.ExpiryDate == detailLine.ExpiryDate);
 
                         decimal remaining = Math.Abs((decimal)detailLine.BaseQty);
 
