@@ -44,9 +44,11 @@ namespace TorvaRen
             var item = x.Element("appSettings")?.Elements("add")
                 .Where(t => t.Attribute("key") != null && t.Attribute("key").Value == key)
                 .FirstOrDefault(t => t.Attribute("key") != null && t.Attribute("key").Value == key);
-            // A missing appSettings section or key leaves the file unchanged, and the tool still
-            // reports success.
-            item?.SetAttributeValue("value", value);
+            // A missing appSettings section or key leaves the file unchanged and is reported as an
+            // error.
+            if (item == null)
+                throw new Exception("Key " + key + " not found in appSettings.");
+            item.SetAttributeValue("value", value);
         }
     }
 }
