@@ -144,10 +144,19 @@ namespace DrateVex.DbAdapter
             log.DebugFormat("Acquiring transaction lock.");
 
             // The lock is taken before the connection is opened, so time spent waiting for another
-            // transaction shows up in the logged milliseconds.
+            // transaction shows up in the logged milliseconds. It is released again when the
+            // connection or the transaction cannot be started.
             Lock();
-            DbConnection cnn = GetConnection();
-            _transaction = cnn.BeginTransaction();
+            try
+            {
+                DbConnection cnn = GetConnection();
+                _transaction = cnn.BeginTransaction();
+            }
+            catch
+            {
+                ReleaseLock();
+                throw;
+            }
 
             log.DebugFormat("Started a transaction. ({0} ms waited for a lock to be released)", Environment.TickCount - t);
         }
@@ -427,12 +436,12 @@ namespace DrateVex.DbAdapter
                         {
                             var p = propertiesByName[rd.GetName(i).ToUpper()];
                             var value = rd.GetValue(i);
-                            // For a database null the property is set to null and then set again
-                            // with DBNull. If that throws, the fallback ChangeType call fails too,
-                            // so the original exception is rethrown.
+                            // For a database null the property is set to null (a value type gets
+                            // its default).
                             if (value == DBNull.Value)
                             {
                                 p.SetValue(item, null, null);
+                                continue;
                             }
 
                             try
