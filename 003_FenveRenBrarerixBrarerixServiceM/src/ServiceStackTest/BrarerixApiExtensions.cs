@@ -34,8 +34,7 @@ namespace ServiceStackTest
             
             qtyToAdd = qtyToAdd - qtyApplied;
 
-            // QtyAdded is overwritten, not added to, so only the last call's excess is kept.
-            details.QtyAdded = qtyToAdd;
+            details.QtyAdded = (details.QtyAdded ?? 0) + qtyToAdd;
         }
     }
 }
