@@ -224,7 +224,6 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
         public virtual string[] ContentsIn { get; set; }
     }
 
-    [Route("/Queries/SY_WebhookMessage","GET")]
     public class SY_WebhookMessage
     {
         /// <summary>
@@ -268,6 +267,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
     [ApiResponse(Description = "Read OK", StatusCode = 200)]
     [ApiResponse(Description = "Not authenticated", StatusCode = 401)]
     [ApiResponse(Description = "Not authorised", StatusCode = 403)]
+    [Route("/Queries/SY_WebhookMessage","GET")]
     public class SY_WebhookMessageQuery : QueryDb<SY_WebhookMessage>, IReturn<QueryResponse<SY_WebhookMessage>>
     {
         public SY_WebhookMessageQuery()
@@ -356,7 +356,6 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
         public virtual byte[] RowHash { get; set; }
     }
 
-    [Route("/Queries/SY_WebhookMessageResponse","GET")]
     public class SY_WebhookMessageResponse
     {
         [Required]
@@ -382,6 +381,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
     [ApiResponse(Description = "Read OK", StatusCode = 200)]
     [ApiResponse(Description = "Not authenticated", StatusCode = 401)]
     [ApiResponse(Description = "Not authorised", StatusCode = 403)]
+    [Route("/Queries/SY_WebhookMessageResponse","GET")]
     public class SY_WebhookMessageResponseQuery : QueryDb<SY_WebhookMessageResponse>, IReturn<QueryResponse<SY_WebhookMessageResponse>>
     {
         public SY_WebhookMessageResponseQuery()
@@ -514,7 +514,6 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
         public virtual byte[] RowHash { get; set; }
     }
 
-    [Route("/Queries/SY_WebhookSubscription","GET")]
     public class SY_WebhookSubscription
     {
         public SY_WebhookSubscription()

@@ -12,6 +12,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
 	[ApiResponse(Description="Read OK", StatusCode=200)]
 	[ApiResponse(Description="Not authenticated", StatusCode=401)]
 	[ApiResponse(Description="Not authorised", StatusCode=403)]
+	[Route("/Queries/SY_WebhookSubscription", "GET")]
 	public class SY_WebhookSubscriptionQuery : QueryDb<SY_WebhookSubscription>, IReturn<QueryResponse<SY_WebhookSubscription>>
 	{
 		public SY_WebhookSubscriptionQuery()
@@ -81,7 +82,6 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
 	/// A header sent with the requests of one webhook subscription. SY_WebhookSubscription_RecID
 	/// names the parent, and ItemNo is the row's item number within that subscription.
 	/// </summary>
-	[Route("/Queries/SY_WebhookSubscriptionRequestHeader", "GET")]
 	public class SY_WebhookSubscriptionRequestHeader
 	{
 		public SY_WebhookSubscriptionRequestHeader()
@@ -112,6 +112,7 @@ namespace FenveRen.Brarerix.BrarerixServiceModel.Tables
 	[ApiResponse(Description="Read OK", StatusCode=200)]
 	[ApiResponse(Description="Not authenticated", StatusCode=401)]
 	[ApiResponse(Description="Not authorised", StatusCode=403)]
+	[Route("/Queries/SY_WebhookSubscriptionRequestHeader", "GET")]
 	public class SY_WebhookSubscriptionRequestHeaderQuery : QueryDb<SY_WebhookSubscriptionRequestHeader>, IReturn<QueryResponse<SY_WebhookSubscriptionRequestHeader>>
 	{
 		/// <summary>
