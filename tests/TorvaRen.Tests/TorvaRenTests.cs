@@ -41,7 +41,7 @@ namespace TorvaRen.Tests
             Assert.Equal("BrarerixDemo", FindValue(settings, "DatabaseName"));
             Assert.Equal("x", FindValue(settings, "Other"));
 
-            // A key name the config does not hold changes nothing and is reported as a failure.
+            // A key name the config does not hold is reported as a failure.
             var (missingCode, _, missingError) = Run("NoSuchKey", "y");
             Assert.Equal(1, missingCode);
             Assert.StartsWith("Unable to set key, error: ", missingError);
